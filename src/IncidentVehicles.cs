@@ -1,0 +1,127 @@
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Generation;
+using Welririx.Core.Utility;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.Incident
+{
+	/// <summary>
+	/// This class is used to represent a single IncidentVehicles object.
+	/// This stores information about a single record in the INCVEHDTL table in the database.
+	/// </summary>
+	[Serializable()]
+	public class IncidentVehicles : Welririx.Incident.IncidentVehiclesBase, Welririx.Incident.IIncidentVehicles
+  	{
+		// These constants are used for transaction savepoints.
+		private const string AddSavePoint = "A_1167_9413";
+		private const string UpdateSavePoint = "U_1167_9413";
+		private const string DeleteSavePoint = "D_1167_9413";
+		
+		/// <summary>
+		/// Default constructor.
+		/// </summary>
+		public IncidentVehicles() : base()
+		{
+		}
+
+		/// <summary>
+		/// This is the constructor required by ISerializable.
+		/// </summary>
+		public IncidentVehicles(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		/// <summary>
+		/// Adds the data for an object into the database.
+		/// </summary>
+		public override Result Add()
+		{
+			Result result = Result.Success;
+			// When the savepoint cannot be opened, nothing is attempted or rolled back, and that
+			// failure result is returned as is.
+			result = this.BeginTransaction(AddSavePoint);
+			if(result.IsSuccess)
+			{
+				try
+				{
+					result = this.AddInternal();
+					if (result.IsSuccess)
+						result = this.CommitTransaction(AddSavePoint);
+					else
+						result = result.Add(RollBackTransaction(AddSavePoint));
+				}
+				catch(Exception except)
+				{
+					// The exception may come from AddInternal or from the commit, so the work is
+					// rolled back before the error is recorded. The rollback outcome is kept
+					// alongside the original result.
+					result = result.Add(RollBackTransaction(AddSavePoint));
+					// Each operation reports a thrown exception under its own code, so callers can
+					// tell an add from an update or delete failure.
+					result = result.Add(new Result(2031, ResultSeverity.Error, except));					
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Updates the data for an object in the database.
+		/// </summary>
+		public override Result Update()
+		{
+			Result result = Result.Success;
+			result = this.BeginTransaction(UpdateSavePoint);
+			if(result.IsSuccess)
+			{
+				try
+				{
+					// A failed update is rolled back to this savepoint only. The failure and the
+					// rollback result are merged so neither is lost.
+					result = this.UpdateInternal();
+					if (result.IsSuccess)
+						result = this.CommitTransaction(UpdateSavePoint);
+					else
+						result = result.Add(RollBackTransaction(UpdateSavePoint));
+				}
+				catch(Exception except)
+				{
+					result = result.Add(RollBackTransaction(UpdateSavePoint));
+					result = result.Add(new Result(2032, ResultSeverity.Error, except));
+				}
+			}
+			return result;
+		}
+
+		/// <summary>
+		/// Deletes the record in the database for an object.
+		/// </summary>
+		public override Result Delete()
+		{
+			Result result = Result.Success;
+			// Delete uses its own savepoint name, so its rollback cannot undo work begun under an
+			// add or update savepoint.
+			result = this.BeginTransaction(DeleteSavePoint);
+			if(result.IsSuccess)
+			{
+				try
+				{
+					result = this.DeleteInternal();
+					if (result.IsSuccess)
+						result = this.CommitTransaction(DeleteSavePoint);
+					else
+						result = result.Add(RollBackTransaction(DeleteSavePoint));
+				}
+				catch(Exception except)
+				{
+					result = result.Add(RollBackTransaction(DeleteSavePoint));					
+					result = result.Add(new Result(2033, ResultSeverity.Error, except));
+				}
+			}
+			return result;
+		}
+	}
+}

@@ -1,0 +1,36 @@
+using System;
+using System.Runtime.Serialization;
+using System.Security.Permissions;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Data;
+using Welririx.Core.Serialization;
+using Welririx.Core.Collections.Generic;
+using Welririx.Core.Serialization.Binary;
+using Welririx.Core.Xml;
+using Welririx.Core.Diagnostics;
+using Welririx.Core.Business;
+using Welririx.Core.Localization;
+
+namespace Welririx.Incident
+{
+	[Serializable]
+	public class VINCollection : VINCollectionBase, IVINCollection
+	{
+		/// <summary>
+		/// The base constructor sets the VIN table and CODE key.
+		/// </summary>
+		public VINCollection() : base()
+		{
+		}
+		
+		/// <summary>
+		/// Deserialization constructor; the base constructor sets the VIN table name, the CODE key
+		/// column and the default field values after the base state is read.
+		/// </summary>
+		public VINCollection( SerializationInfo info, StreamingContext context ) : base( info, context )
+		{
+		}
+	}
+}

@@ -1,0 +1,39 @@
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Collections;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Cache;
+using Welririx.Core.Logger;
+using Welririx.Core.Classification;
+using Welririx.Core.Security;
+using Welririx.Core.Attributes;
+using Welririx.Core.Exceptions;
+
+namespace Welririx.Incident
+{
+    /// <summary>
+	/// Class containing code specific to a business component of type WeatherConditionCollection
+    /// </summary>
+	[Serializable]
+	public class WeatherConditionCollection : WeatherConditionCollectionBase, IWeatherConditionCollection
+	{
+        /// <summary>
+        /// Constructor.
+        /// </summary>
+		public WeatherConditionCollection(): base()
+		{
+		}
+
+        /// <summary>
+        /// Deserialization constructor.
+        /// </summary>
+		/// <param name="info"></param>
+		/// <param name="context"></param>
+        public WeatherConditionCollection (SerializationInfo info, StreamingContext context): base(info, context)
+		{
+		}
+	}
+}
