@@ -5,11 +5,7 @@ using System.Data.Common;
 using System.Collections;
 using Welririx.Core;
 using Welririx.GISLib;
-using Welririx.Attachments;
 using Welririx.Core.Business;
-using Welririx.Data;
-using Welririx.Configuration;
-using Welririx.Common;
 
 namespace Welririx.Incident
 {

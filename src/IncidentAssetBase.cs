@@ -15,6 +15,14 @@ namespace Welririx.Incident
 	public abstract class IncidentAssetBase : Component, IIncidentAssetBase
 	{
 		/// <summary>
+		/// Column names of the incident asset table.
+		/// </summary>
+		public static class Columns
+		{
+			public const string COMP = "COMP", COMPTYPE = "COMPTYPE", INCCOMPKEY = "INCCOMPKEY", INCKEY = "INCKEY", INVOLVE = "INVOLVE", RPLCOMP = "RPLCOMP", SNTCOMP = "SNTCOMP";
+		}
+
+		/// <summary>
 		/// Implementation class for the incident asset table.
 		/// </summary>
 		[GeneratedCode("Entity Code Generator Rev 8.4.0.0", "8.4.0.0")]

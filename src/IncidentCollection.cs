@@ -3,9 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Persist;
-using Welririx.Core.Data.Qbe;
 namespace Welririx.Incident
 {
     //----------------------------------------------------------------------------------------------------------

@@ -4,10 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Environment;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Incident
 {

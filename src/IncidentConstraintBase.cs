@@ -175,7 +175,7 @@ namespace Welririx.Incident
                     this._incidentConstraintBaseData.INCDTYPE = 1;
                     this._incidentConstraintBaseData.SetNotNull("INCDTYPE");
                 }
-                _retVal = base.GetChild("Welririx.Incident.IncidentType", "IncidentType", out _child, true);
+                _retVal = base.GetChild("Welririx.Incident.IncidentType", "IncidentType", ref _child, true);
                 if ((_retVal.Code == 30L))
                 {
                     ((IIncidentTypeBase)(((IIncidentType)(_child)))).IncidentTypeKey = this._incidentConstraintBaseData.INCDTYPE;

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
 using System.Runtime.CompilerServices;
-using Welririx.Core.Resources;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Incident

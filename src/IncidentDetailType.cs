@@ -6,10 +6,6 @@ using System.Data.SqlTypes;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.LogManagement;
-using Welririx.Core.Util;
-using Welririx.Core.Util.Delegation;
 using Welririx.Incident;
 using TEST = Welririx.Incident;
 

@@ -7,10 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Exceptions;
-using Welririx.Core.LogManagement;
-using Welririx.Core.Util;
-using Welririx.Core.Util.Delegation;
 using Welririx.Incident;
 using TEST = Welririx.Incident;
 

@@ -5,8 +5,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Incident

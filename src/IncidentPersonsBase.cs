@@ -3,45 +3,10 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Sql;
 using Welririx.Core.Business;
-using Welririx.Core.RequestContext;
-using Welririx.Accounting;
-using Welririx.Animal;
-using Welririx.Attachments;
-using Welririx.Audit;
-using Welririx.BatchPrint;
-using Welririx.BatchProcess;
-using Welririx.Billing;
-using Welririx.Budget;
-using Welririx.Currency;
-using Welririx.Equipment;
-using Welririx.FixedAsset;
-using Welririx.Harvest;
 using Welririx.Incident;
-using Welririx.Inspection;
-using Welririx.Inventory;
-using Welririx.LandManagement;
-using Welririx.LandManagementDashboard;
-using Welririx.License;
-using Welririx.LicenseDashboard;
-using Welririx.Map;
-using Welririx.Party;
-using Welririx.Permits;
-using Welririx.PermitsDashboard;
-using Welririx.Planning;
-using Welririx.Project;
-using Welririx.Revenue;
-using Welririx.Reviews;
-using Welririx.ServiceRequestsDashboard;
-using Welririx.Requests;
 using Welririx.Resources;
-using Welririx.SiteInformation;
-using Welririx.DynamicComponent;
-using Welririx.DynamicComponentWeb;
 
 namespace Welririx.Incident
 {

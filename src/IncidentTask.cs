@@ -8,10 +8,8 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.ComponentModel;
 
 using Welririx.Core;
-using Welririx.Core.Data.DataUtility;
 using Welririx.Core.Business;
 
-using Welririx.Core.Security;
 
 using Welririx.Core.Data;
 

@@ -4,7 +4,6 @@ using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -7,10 +7,7 @@ using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Xml;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Incident
 {

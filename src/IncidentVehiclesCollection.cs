@@ -2,12 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Generation;
-using Welririx.Core.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.Incident
 {

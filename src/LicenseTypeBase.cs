@@ -8,8 +8,6 @@ namespace Welririx.Incident
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
-	using Welririx.Core.ComponentCode;
-    using Welririx.Core.Business.ParallelExecution;
 
     #region GeneratedCode
 

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;

@@ -4,10 +4,7 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Diagnostics;
 
-using Welririx.Incident.Properties;
 
 namespace Welririx.Incident
 {

@@ -2,12 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Linq;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Context;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Meta;
 
 namespace Welririx.Incident
 {

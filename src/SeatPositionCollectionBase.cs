@@ -3,12 +3,8 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Linq;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Context;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Meta;
 using Welririx.Core.Attributes;
 
 namespace Welririx.Incident

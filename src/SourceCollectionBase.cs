@@ -2,11 +2,9 @@ using System;
 using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Xml.Serialization.Advanced;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 

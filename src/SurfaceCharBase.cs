@@ -6,7 +6,6 @@ namespace Welririx.Incident {
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Extensibility.BusinessInterceptor;
     
     
     /// <summary>

@@ -1,22 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.SystemException;
-using Welririx.Core.FrameWork;
-using Welririx.Core.Messages;
-using Welririx.Core.Messages.BusinessServices;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Transaction;
-using Welririx.Core.ValidationManager;
-using Welririx.Core.Security;
-using Welririx.Core.WorkGroup;
-using Welririx.Core.Logging;
-using Welririx.Core.Log;
-using Welririx.Core.License;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business.UOM;
-using Welririx.Core.Metadata;
 
 namespace Welririx.Incident
 {

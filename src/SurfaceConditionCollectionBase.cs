@@ -7,11 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Search;
-using Welririx.Core.Search.Interface;
-using Welririx.Core.XMLUtils;
-using Welririx.Core.ComponentMaker;
 
 namespace Welririx.Incident
 {

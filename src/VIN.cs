@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Attachments;
 
 namespace Welririx.Incident
 {

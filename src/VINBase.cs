@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 
 
 using Welririx.Core.Attributes;
-using Attachments;
 
 namespace Welririx.Incident
 {
@@ -23,7 +22,7 @@ namespace Welririx.Incident
 
 		[ System.Serializable ]
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-		public class VINBaseData : ComponentCodeData<VINBaseData>
+		public class VINBaseData : ComponentCodeData<VINBaseData>, IComponentCodeData
 		{
 		#region Constructors
 			public VINBaseData() : base(8)
@@ -413,7 +412,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
 
         //Add parent table columns    
             if (oResult.IsSuccess)
-                oResult = AppendParentClassColumnsToSchema(out oTable);
+                oResult = AppendParentClassColumnsToSchema(ref oTable);
 
             return oResult;
         }

@@ -5,13 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Serialization;
-using Welririx.Core.Collections.Generic;
-using Welririx.Core.Serialization.Binary;
-using Welririx.Core.Xml;
-using Welririx.Core.Diagnostics;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 
 namespace Welririx.Incident
 {

@@ -6,13 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections.Generic;
 using Welririx.Core.Data;
-using Welririx.Core.Diagnostics;
-using Welririx.Core.Localization;
-using Welririx.Core.Serialization;
-using Welririx.Core.Serialization.Binary;
-using Welririx.Core.Xml;
 namespace Welririx.Incident
 {
 	/// <summary>

@@ -2,15 +2,9 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Cache;
-using Welririx.Core.Logger;
-using Welririx.Core.Classification;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.Exceptions;
 
 namespace Welririx.Incident
 {

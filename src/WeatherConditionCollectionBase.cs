@@ -5,12 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
-using Welririx.Core.Classification;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logger;
-using Welririx.Core.Security;
 
 namespace Welririx.Incident
 {

@@ -5,7 +5,6 @@ namespace Welririx.Incident
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Business.Client;
 	using System.ComponentModel;
 	using System.CodeDom.Compiler;
 	using Welririx.Core.Attributes;

@@ -1,0 +1,12 @@
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement
+{
+	/// <summary>
+	/// Interface of the asset-type lookup component; AssetType is its key.
+	/// </summary>
+	public interface IAssetType : Welririx.Core.Business.IComponentCode
+	{
+		int AssetType { get; set; }
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.Incident
+{
+	/// <summary>
+	/// Interface of the incident type component (LoadByID comes from IComponent).
+	/// </summary>
+	public interface IIncidentType : IIncidentTypeBase
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.Incident
+{
+	/// <summary>
+	/// Interface of LightConditionCollection.
+	/// </summary>
+	public interface ILightConditionCollection : ILightConditionCollectionBase
+	{
+	}
+}

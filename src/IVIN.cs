@@ -1,0 +1,11 @@
+using Welririx.Core.Business;
+
+namespace Welririx.Incident
+{
+	/// <summary>
+	/// Interface of the VIN lookup type.
+	/// </summary>
+	public interface IVIN : IVINBase
+	{
+	}
+}
