@@ -39,7 +39,7 @@ namespace Welririx.Incident
 	/// </remarks>
 	/// <seealso cref="IncidentTypeCollection"/>
 	[Serializable()]
-	public class IncidentType : Welririx.Incident.IncidentTypeBase
+	public class IncidentType : Welririx.Incident.IncidentTypeBase, IIncidentType
 	{
 		#region  Constructors 
 

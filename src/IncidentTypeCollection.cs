@@ -41,7 +41,7 @@ namespace Welririx.Incident
 	/// </remarks>
 	/// <seealso cref="IncidentType"/>
 	[Serializable()]
-	public class IncidentTypeCollection : Welririx.Incident.IncidentTypeCollectionBase
+	public class IncidentTypeCollection : Welririx.Incident.IncidentTypeCollectionBase, IIncidentTypeCollection
 	{
 		#region  Constructors 
 		public IncidentTypeCollection() : base() { }

@@ -1,7 +1,19 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
 using System.Threading;
 
 namespace Welririx.Incident.Tests
 {
+	internal static class Listing
+	{
+		/// <summary>The components a collection lists, through its IEnumerable.</summary>
+		public static IEnumerable<T> Items<T>(this object collection)
+		{
+			return ((IEnumerable)collection).Cast<T>();
+		}
+	}
+
 	/// <summary>Codes that no other test uses, so tests share the database without clashing.</summary>
 	internal static class Unique
 	{
