@@ -6,7 +6,7 @@ namespace Welririx.Core.Business
 	public static class NullDefault
 	{
 		public static readonly DateTime DateTimeDefault = DateTime.MinValue;
-		public const double DoubleDefault = double.MinValue;
+		public const double DoubleDefault = 0.0;
 		public const int IntDefault = int.MinValue;
 		public const short ShortDefault = short.MinValue;
 		public const string StringDefault = null;
