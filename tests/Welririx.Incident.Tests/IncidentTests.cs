@@ -30,11 +30,6 @@ namespace Welririx.Incident.Tests
 			return incident;
 		}
 
-		private static long[] Codes(Result result)
-		{
-			return Enumerable.Range(0, 40).Select(i => result[i].Code).Where(c => c != 0).ToArray();
-		}
-
 		[Fact]
 		public void IncidentIsRecordedReadChangedAndDeleted()
 		{
@@ -78,7 +73,7 @@ namespace Welririx.Incident.Tests
 			var missing = new Incident { Name = "Missing problem", Problem = new Problem { Code = Unique.Code("NO") } };
 			Result result = missing.Add();
 			Assert.True(result.HasFailed);
-			Assert.Contains(9401011L, Codes(result));
+			Assert.Contains(9401011L, Listing.Codes(result));
 			using (var command = ServerApplication.CreateCommand("SELECT count(*) FROM incdnt WHERE name = 'Missing problem'"))
 			{
 				Assert.Equal(0L, command.ExecuteScalar());
@@ -87,7 +82,7 @@ namespace Welririx.Incident.Tests
 			var expired = new Incident { Name = "Old source", Source = Code<Source>(DateTime.Today.AddDays(-1)) };
 			result = expired.Add();
 			Assert.True(result.HasFailed);
-			Assert.Contains(2029L, Codes(result));
+			Assert.Contains(2029L, Listing.Codes(result));
 		}
 
 		[Fact]

@@ -20,11 +20,6 @@ namespace Welririx.Incident.Tests
 			return type;
 		}
 
-		private static long[] Codes(Result result)
-		{
-			return Enumerable.Range(0, 8).Select(i => result[i].Code).Where(c => c != 0).ToArray();
-		}
-
 		[Fact]
 		public void CategoryTreeListsSubcategoriesAndTypes()
 		{
@@ -43,7 +38,7 @@ namespace Welririx.Incident.Tests
 			var orphan = new IncidentCategory { CategoryName = Unique.Code("Lost"), ParentCategory = new IncidentCategory { IncidentCategoryKey = 999999 } };
 			Result result = orphan.Add();
 			Assert.True(result.HasFailed);
-			Assert.Contains(9404001L, Codes(result));
+			Assert.Contains(9404001L, Listing.Codes(result));
 		}
 
 		[Fact]
@@ -70,11 +65,11 @@ namespace Welririx.Incident.Tests
 
 			second.IncidentCode = first.IncidentCode;
 			Result duplicate = second.Update();
-			Assert.Equal(new[] { 9412999L }, Codes(duplicate));
+			Assert.Equal(new[] { 9412999L }, Listing.Codes(duplicate));
 			Assert.Contains("already has this incident code", duplicate.Message);
 
 			second.IncidentCode = first.IncidentCode + "_1";
-			long[] bad = Codes(second.Update());
+			long[] bad = Listing.Codes(second.Update());
 			Assert.Contains(9412998L, bad);
 			Assert.DoesNotContain(9412999L, bad);
 
@@ -82,7 +77,7 @@ namespace Welririx.Incident.Tests
 			Assert.True(dotted.Add().IsSuccess);
 			var both = new IncidentType { IncidentTypeKey = second.IncidentTypeKey };
 			both.IncidentCode = dotted.IncidentCode;
-			Assert.Equal(new[] { 9412999L, 9412998L }, Codes(both.Update()).Where(c => c > 9412000).ToArray());
+			Assert.Equal(new[] { 9412999L, 9412998L }, Listing.Codes(both.Update()).Where(c => c > 9412000).ToArray());
 
 			Assert.True(first.Update().IsSuccess);
 		}
@@ -134,10 +129,10 @@ namespace Welririx.Incident.Tests
 		public void EachConfigurationRefusesAnIncidentTypeThatDoesNotExist()
 		{
 			Func<IncidentType> missing = () => new IncidentType { IncidentTypeKey = 999999 };
-			Assert.Contains(9406002L, Codes(new IncidentDetailType { IncidentType = missing() }.Add()));
-			Assert.Contains(9408001L, Codes(new IncidentEventType { IncidentType = missing(), EventCode = "X" }.Add()));
-			Assert.Contains(9411001L, Codes(new IncidentTask { IncidentType = missing(), TaskCode = "X" }.Add()));
-			Assert.Contains(9439000L, Codes(new IncidentConstraint { IncidentType = missing(), WorkFlowItem = "X" }.Add()));
+			Assert.Contains(9406002L, Listing.Codes(new IncidentDetailType { IncidentType = missing() }.Add()));
+			Assert.Contains(9408001L, Listing.Codes(new IncidentEventType { IncidentType = missing(), EventCode = "X" }.Add()));
+			Assert.Contains(9411001L, Listing.Codes(new IncidentTask { IncidentType = missing(), TaskCode = "X" }.Add()));
+			Assert.Contains(9439000L, Listing.Codes(new IncidentConstraint { IncidentType = missing(), WorkFlowItem = "X" }.Add()));
 		}
 
 		[Fact]

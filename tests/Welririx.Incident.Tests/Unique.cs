@@ -12,6 +12,12 @@ namespace Welririx.Incident.Tests
 		{
 			return ((IEnumerable)collection).Cast<T>();
 		}
+
+		/// <summary>The codes of a result's entries.</summary>
+		public static long[] Codes(Welririx.Core.Result result)
+		{
+			return Enumerable.Range(0, 40).Select(i => result[i].Code).Where(c => c != 0).ToArray();
+		}
 	}
 
 	/// <summary>Codes that no other test uses, so tests share the database without clashing.</summary>
