@@ -21,8 +21,9 @@ namespace Welririx.Core.Business
 	[Serializable]
 	public abstract class Component : IComponent, IReadOnlyComponent, IDisposable, IXmlSerializable
 	{
-		public const int NewInt = -1;
-		public const string NewString = "";
+		/// <summary>The keys of the null record, which an unset foreign key points at.</summary>
+		public const int NewInt = 1;
+		public const string NewString = " ";
 
 		protected string m_sTableName;
 		private readonly List<DBRef> _keyColumns = new List<DBRef>();
