@@ -542,3 +542,119 @@ CREATE TABLE IncidentTemperature (
 INSERT INTO IncidentTemperature (CODE) VALUES (' ');
 
 -- Sibling modules
+CREATE SEQUENCE zeq_address START 2;
+CREATE SEQUENCE zeq_parcel START 2;
+CREATE SEQUENCE zeq_propertyinformation START 2;
+CREATE SEQUENCE zeq_contact START 2;
+CREATE SEQUENCE zeq_comp START 2;
+CREATE SEQUENCE zeq_comptype START 2;
+CREATE SEQUENCE zeq_attchmt START 2;
+CREATE SEQUENCE zeq_eventhandler START 2;
+
+-- Address (modules/Property/Address.cs)
+CREATE TABLE ADDRESS (
+    ADDRKEY integer,
+    XCOORD  double precision,
+    YCOORD  double precision,
+    ZCOORD  double precision,
+    PRIMARY KEY (ADDRKEY)
+);
+INSERT INTO ADDRESS (ADDRKEY) VALUES (1);
+
+-- Parcel (modules/Property/Parcel.cs)
+CREATE TABLE PARCEL (
+    PRCLKEY integer,
+    XCOORD  double precision,
+    YCOORD  double precision,
+    ZCOORD  double precision,
+    PRIMARY KEY (PRCLKEY)
+);
+INSERT INTO PARCEL (PRCLKEY) VALUES (1);
+
+-- PropertyInformation (modules/Property/PropertyInformation.cs)
+CREATE TABLE PROPERTYINFORMATION (
+    PROPKEY integer,
+    XCOORD  double precision,
+    YCOORD  double precision,
+    ZCOORD  double precision,
+    PRIMARY KEY (PROPKEY)
+);
+INSERT INTO PROPERTYINFORMATION (PROPKEY) VALUES (1);
+
+-- Contact (modules/Resources/Contact.cs)
+CREATE TABLE CONTACT (
+    CNTCTKEY integer,
+    PRIMARY KEY (CNTCTKEY)
+);
+INSERT INTO CONTACT (CNTCTKEY) VALUES (1);
+
+-- Employee (modules/Resources/Employee.cs)
+CREATE TABLE EMPLOYEE (
+    EMPID varchar(12),
+    PRIMARY KEY (EMPID)
+);
+INSERT INTO EMPLOYEE (EMPID) VALUES (' ');
+
+-- Asset (modules/AssetManagement/Asset.cs)
+CREATE TABLE COMP (
+    COMPKEY integer,
+    PRIMARY KEY (COMPKEY)
+);
+INSERT INTO COMP (COMPKEY) VALUES (1);
+
+-- AssetType (modules/AssetManagement/AssetType.cs)
+CREATE TABLE COMPTYPE (
+    COMPTYPE integer,
+    ADDBY    varchar(30),
+    ADDDTTM  timestamp,
+    CODE     varchar(10),
+    DESCRIPT varchar(300),
+    EFFDATE  timestamp,
+    EXPDATE  timestamp,
+    MODBY    varchar(30),
+    MODDTTM  timestamp,
+    PRIMARY KEY (COMPTYPE)
+);
+INSERT INTO COMPTYPE (COMPTYPE) VALUES (1);
+
+-- AssetInspection (modules/AssetManagement/AssetInspection.cs)
+CREATE TABLE ASINSP_INCDNT_LINK (
+    INSPKEY integer,
+    INCKEY  integer,
+    PRIMARY KEY (INSPKEY, INCKEY)
+);
+
+-- ApplicationIncidentLink (modules/CDR/ApplicationIncidentLink.cs)
+CREATE TABLE APP_INCDNT (
+    APPKEY integer,
+    INCKEY integer,
+    PRIMARY KEY (APPKEY, INCKEY)
+);
+
+-- IncidentServiceRequest (modules/CRM/IncidentServiceRequest.cs)
+CREATE TABLE SR_INCIDENT_LINK (
+    SRKEY  integer,
+    INCKEY integer,
+    PRIMARY KEY (SRKEY, INCKEY)
+);
+
+-- WorkOrder (modules/WorkManagement/WorkOrder.cs)
+CREATE TABLE WO (
+    WOKEY  integer,
+    INCKEY integer,
+    PRIMARY KEY (WOKEY)
+);
+
+-- Attachment (Welririx.Core/Attachments/Attachment.cs)
+CREATE TABLE ATTCHMT (
+    ATTCHMTKEY integer,
+    PRIMARY KEY (ATTCHMTKEY)
+);
+INSERT INTO ATTCHMT (ATTCHMTKEY) VALUES (1);
+
+-- EventHandler (Welririx.Core/EventHandler.cs)
+CREATE TABLE EVENTHANDLER (
+    HANDLERKEY integer,
+    PRIMARY KEY (HANDLERKEY)
+);
+INSERT INTO EVENTHANDLER (HANDLERKEY) VALUES (1);

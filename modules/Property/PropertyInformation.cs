@@ -1,0 +1,45 @@
+using System;
+using Welririx.Core.Business;
+
+namespace Welririx.Property
+{
+	/// <summary>
+	/// The information on a property (table PROPERTYINFORMATION, key PROPKEY), located by its own coordinates.
+	/// </summary>
+	[Serializable]
+	public class PropertyInformation : LocatedComponent<PropertyInformation.PropertyInformationData>, IPropertyInformation
+	{
+		public PropertyInformation() : base("PROPERTYINFORMATION", "PropertyInformation", "PROPKEY", "PropertyKey")
+		{
+		}
+
+		/// <summary>The property's key (PROPKEY).</summary>
+		public virtual int PropertyKey
+		{
+			get { return _data.PROPKEY; }
+			set { SetDataValue("PROPKEY", value); }
+		}
+
+		public override void SetDefaultValues()
+		{
+			_data.PROPKEY = NullDefault.IntDefault;
+			base.SetDefaultValues();
+		}
+
+		[Serializable]
+		public class PropertyInformationData : LocatedData<PropertyInformationData>
+		{
+			public int PROPKEY;
+
+			public PropertyInformationData() : base("PROPKEY")
+			{
+			}
+
+			protected override void Copy(PropertyInformationData from, PropertyInformationData to)
+			{
+				to.PROPKEY = from.PROPKEY;
+				CopyCoordinates(from, to);
+			}
+		}
+	}
+}
