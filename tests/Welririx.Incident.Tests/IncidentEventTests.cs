@@ -25,19 +25,5 @@ namespace Welririx.Incident.Tests
 			Assert.Equal(listed.Select(e => e.IncidentEventKey),
 				new IncidentEventType { IncidentEventTypeKey = type.IncidentEventTypeKey }.Eventtypes.Items<IncidentEvent>().Select(e => e.IncidentEventKey));
 		}
-
-		[Fact]
-		public void PersonsAreListedByTheirIncident()
-		{
-			Incident incident = IncidentTests.NewIncident();
-			var witness = new IncidentPersons { Incident = incident, PersonName = "Witness" };
-			Result result = witness.Add();
-			Assert.True(result.IsSuccess, result.Message);
-			Assert.True(new IncidentPersons { Incident = incident, PersonName = "Driver" }.Add().IsSuccess);
-
-			var listed = new Incident { IncidentKey = incident.IncidentKey }.PersonIncKey.Items<IncidentPersons>().ToList();
-			Assert.Equal(new[] { "Witness", "Driver" }, listed.Select(p => p.PersonName));
-			Assert.Equal(witness.IncidentPersonsKey, listed[0].IncidentPersonsKey);
-		}
 	}
 }

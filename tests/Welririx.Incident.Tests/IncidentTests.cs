@@ -3,6 +3,8 @@ using System.Collections;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.GISLib;
+using Welririx.Property;
 using Xunit;
 
 namespace Welririx.Incident.Tests
@@ -121,6 +123,30 @@ namespace Welririx.Incident.Tests
 			Assert.Equal(new[] { "A", "B" }, new IncidentCollection { IncidentType = type.IncidentTypeKey }.Items<Incident>().Select(i => i.Name));
 			Assert.Equal(new[] { "A" }, new IncidentCollection { IncidentType = type.IncidentTypeKey, Status = open.Code }.Items<Incident>().Select(i => i.Name));
 			Assert.Equal(new[] { "A", "B" }, new IncidentType { IncidentTypeKey = type.IncidentTypeKey }.IncidentTypesIncFK.Items<Incident>().Select(i => i.Name));
+		}
+
+		[Fact]
+		public void IncidentIsLocatedByItsOwnCoordinatesElseByItsPlaces()
+		{
+			Address address = SiblingModuleTests.Added(new Address { XCoordinate = 1.0, YCoordinate = 2.0 });
+			PropertyInformation property = SiblingModuleTests.Added(new PropertyInformation { XCoordinate = 7.0, YCoordinate = 8.0 });
+
+			IGISComponent own = new Incident { XCoordinate = 5.0, YCoordinate = 6.0, Address = address };
+			Assert.Equal("__this__", own.LocateProperty);
+			Assert.Equal(5.0, own.GPSXCoordinate);
+
+			IGISComponent byAddress = new Incident { Address = address };
+			Assert.Equal("Address", byAddress.LocateProperty);
+			Assert.Equal(2.0, byAddress.GPSYCoordinate);
+
+			IGISComponent byProperty = new Incident { Address = address, PropertyKey = property };
+			Assert.Equal("PropertyKey", byProperty.LocateProperty);
+			Assert.Equal(1.0, byProperty.GPSXCoordinate);
+
+			IGISComponent nowhere = new Incident();
+			Assert.Null(nowhere.LocateProperty);
+			Assert.Equal(0.0, nowhere.GPSXCoordinate);
+			Assert.Equal(new[] { "__this__", "ParcelKey", "PropertyKey", "Address" }, nowhere.LocatingProperties);
 		}
 	}
 }

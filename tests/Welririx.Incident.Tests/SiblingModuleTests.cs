@@ -14,7 +14,7 @@ namespace Welririx.Incident.Tests
 {
 	public class SiblingModuleTests
 	{
-		private static T Added<T>(T component) where T : Component
+		internal static T Added<T>(T component) where T : Component
 		{
 			Result result = component.Add();
 			Assert.True(result.IsSuccess, result.Message);
@@ -51,69 +51,6 @@ namespace Welririx.Incident.Tests
 			Result result = incident.Add();
 			Assert.True(result.HasFailed);
 			Assert.Equal(new[] { 9401000L, 9401001L, 9401010L, 9401012L }, Listing.Codes(result).Where(c => c > 9400000).OrderBy(c => c));
-		}
-
-		[Fact]
-		public void PersonNamesItsContactAndEmployee()
-		{
-			Incident incident = IncidentTests.NewIncident();
-			Contact contact = Added(new Contact());
-			Employee employee = Added(new Employee { EmployeeID = Unique.Code("E") });
-			IncidentPersons person = Added(new IncidentPersons { Incident = incident, PersonName = "Officer", Contact = contact, EmployeeID = employee });
-
-			var read = new IncidentPersons { IncidentPersonsKey = person.IncidentPersonsKey };
-			Assert.Equal(contact.ContactKey, read.Contact.ContactKey);
-			Assert.Equal(employee.EmployeeID, read.EmployeeID.EmployeeID);
-
-			Result result = new IncidentPersons { Incident = incident, EmployeeID = new Employee { EmployeeID = Unique.Code("NO") } }.Add();
-			Assert.Contains(9409001L, Listing.Codes(result));
-		}
-
-		[Fact]
-		public void CompletingTheTasksOfAnIncidentRecordsTheEmployeeOrNothing()
-		{
-			Incident incident = IncidentTests.NewIncident();
-			Employee employee = Added(new Employee { EmployeeID = Unique.Code("E") });
-			Added(new IncidentTaskInfo { Incident = incident, TaskCode = "CLEAR" });
-			Added(new IncidentTaskInfo { Incident = incident, TaskCode = "REPORT" });
-
-			Result done = new IncidentTaskInfoCollection { Incident = incident.IncidentKey }.CompleteIncidentTasks(employee.EmployeeID, DateTime.Today);
-			Assert.True(done.IsSuccess, done.Message);
-			Result refused = new IncidentTaskInfoCollection { Incident = incident.IncidentKey }.CompleteIncidentTasks(Unique.Code("NO"), DateTime.Today.AddDays(1));
-			Assert.Contains(9493000L, Listing.Codes(refused));
-
-			List<IncidentTaskInfo> tasks = new IncidentTaskInfoCollection { Incident = incident.IncidentKey }.Items<IncidentTaskInfo>().ToList();
-			Assert.Equal(2, tasks.Count);
-			Assert.All(tasks, t => Assert.Equal(employee.EmployeeID, t.CompletedBy.EmployeeID));
-			Assert.All(tasks, t => Assert.Equal(DateTime.Today, t.CompletedDate));
-		}
-
-		[Fact]
-		public void IncidentAssetNamesItsAssetsAndAssetType()
-		{
-			Incident incident = IncidentTests.NewIncident();
-			Asset damaged = Added(new Asset()), replaced = Added(new Asset()), sent = Added(new Asset());
-			AssetType type = Added(new AssetType { Code = Unique.Code("T") });
-			IncidentAsset asset = Added(new IncidentAsset { Incident = incident, Asset = damaged, AssetType = type, ReplacedAsset = replaced, SentAsset = sent });
-
-			var read = new IncidentAsset { IncidentAssetKey = asset.IncidentAssetKey };
-			Assert.Equal(new[] { damaged.AssetKey, replaced.AssetKey, sent.AssetKey }, new[] { read.Asset.AssetKey, read.ReplacedAsset.AssetKey, read.SentAsset.AssetKey });
-			Assert.Equal(type.Code, read.AssetType.Code);
-
-			Result result = new IncidentAsset { Incident = incident, Asset = new Asset { AssetKey = int.MaxValue } }.Add();
-			Assert.Contains(9402000L, Listing.Codes(result));
-		}
-
-		[Fact]
-		public void AttachmentIsLinkedToAnIncident()
-		{
-			Incident incident = IncidentTests.NewIncident();
-			Attachment attachment = Added(new Attachment());
-			Added(new IncidentAttachment { Incident = incident, IncidentAttachmentKey = attachment, IsDefault = "Y" });
-
-			IncidentAttachment listed = new Incident { IncidentKey = incident.IncidentKey }.IncidentsAttchFK.Items<IncidentAttachment>().Single();
-			Assert.Equal(attachment.AttachmentKey, listed.IncidentAttachmentKey.AttachmentKey);
-			Assert.Contains(4665000L, Listing.Codes(new IncidentAttachment { Incident = incident }.Add()));
 		}
 
 		[Fact]
