@@ -3,6 +3,7 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Incident;
+using Welririx.Resources;
 
 namespace Welririx.Example
 {
@@ -52,6 +53,20 @@ namespace Welririx.Example
 			Check(new Incident().LinkIncident(new ArrayList { incident.IncidentKey, second.IncidentKey }, incident.IncidentKey, out message));
 
 			Check(new IncidentVehicles { Incident = incident, RegistrationNumber = "AB-123", OccupantsCount = 2 }.Add());
+			Check(new IncidentPersons { Incident = incident, PersonName = "Jo Driver", Gender = "F" }.Add());
+
+			var detailType = new IncidentDetailType { IncidentType = type, Description = "Road surface" };
+			Check(detailType.Add());
+			Check(new IncidentDetail { Incident = incident, IncidentDetailType = detailType }.Add());
+			var eventType = new IncidentEventType { IncidentType = type, EventCode = "ARRIVE", Description = "Crew arrived" };
+			Check(eventType.Add());
+			Check(new IncidentEvent { Incident = incident, EventType = eventType, EventID = 1, Description = "First crew on site" }.Add());
+
+			var employee = new Employee { EmployeeID = "E" + DateTime.Now.Ticks % 100000000 };
+			Check(employee.Add());
+			Check(new IncidentTaskInfo { Incident = incident, TaskCode = "CLEAR", TaskDescription = "Clear the road", TaskOrder = 1 }.Add());
+			Check(new IncidentTaskInfo { Incident = incident, TaskCode = "REPORT", TaskDescription = "File the report", TaskOrder = 2 }.Add());
+			Check(((IncidentTaskInfoCollection)new Incident { IncidentKey = incident.IncidentKey }.IncidentTasks).CompleteIncidentTasks(employee.EmployeeID, DateTime.Today));
 
 			Print(new Incident { IncidentKey = incident.IncidentKey });
 			Print(new Incident { IncidentKey = second.IncidentKey });
@@ -65,6 +80,22 @@ namespace Welririx.Example
 			foreach (IncidentVehicles vehicle in (IEnumerable)incident.VehiclesIncKey)
 			{
 				Console.WriteLine("  vehicle " + vehicle.RegistrationNumber + " with " + vehicle.OccupantsCount + " occupants");
+			}
+			foreach (IncidentPersons person in (IEnumerable)incident.PersonIncKey)
+			{
+				Console.WriteLine("  person " + person.PersonName);
+			}
+			foreach (IncidentDetail detail in (IEnumerable)incident.IncidentsDetlFK)
+			{
+				Console.WriteLine("  detail of type " + ((IncidentDetailType)detail.IncidentDetailType).Description);
+			}
+			foreach (IncidentEvent recorded in (IEnumerable)incident.EventIncKey)
+			{
+				Console.WriteLine("  event " + recorded.EventID + " (" + ((IncidentEventType)recorded.EventType).EventCode + "): " + recorded.Description);
+			}
+			foreach (IncidentTaskInfo task in (IEnumerable)incident.IncidentTasks)
+			{
+				Console.WriteLine("  task " + task.TaskCode + ": " + task.TaskDescription + ", completed by " + task.CompletedBy.EmployeeID + " on " + task.CompletedDate.ToShortDateString());
 			}
 			foreach (Incident linked in (IEnumerable)incident.LinkedIncidents)
 			{

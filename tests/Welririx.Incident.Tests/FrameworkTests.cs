@@ -58,5 +58,18 @@ namespace Welririx.Incident.Tests
 			Assert.False(read.IsNull("CODE"));
 			Assert.True(Component.IsEmptyValue(NullDefault.IntDefault) && Component.IsEmptyValue("") && !Component.IsEmptyValue(" ") && !Component.IsEmptyValue(0));
 		}
+
+		[Fact]
+		public void ChildKeyChangeReachesTheParentsForeignKeyAndClearDropsTheChild()
+		{
+			var incident = new Incident();
+			incident.IncidentLink.IncidentKey = 42;
+			Assert.Equal(42, incident.GetDataValue("INCDLINK"));
+			incident.LightCondition.Code = "DUSK";
+			Assert.Equal("DUSK", incident.GetDataValue("LGTCOND"));
+
+			Assert.True(incident.Clear().IsSuccess);
+			Assert.Equal(1, incident.IncidentLink.IncidentKey);
+		}
 	}
 }
