@@ -697,7 +697,7 @@ namespace Welririx.Core.Business
 			return null;
 		}
 
-		/// <summary>Reads the columns back from elements named after them.</summary>
+		/// <summary>Reads the columns back from elements named after them; the values read are the component's row.</summary>
 		public void ReadXml(XmlReader reader)
 		{
 			SchemaTable schema = Schema;
@@ -707,16 +707,20 @@ namespace Welririx.Core.Business
 			{
 				return;
 			}
-			while (reader.MoveToContent() == XmlNodeType.Element)
+			Busy(() =>
 			{
-				SchemaColumn column = SchemaColumnOf(schema, reader.LocalName);
-				string text = reader.ReadElementContentAsString();
-				if (column != null)
+				while (reader.MoveToContent() == XmlNodeType.Element)
 				{
-					SetDataValue(column.Name, column.DataType == "T" ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Unspecified) : ToColumnType(column.DataType, text));
+					SchemaColumn column = SchemaColumnOf(schema, reader.LocalName);
+					string text = reader.ReadElementContentAsString();
+					if (column != null)
+					{
+						SetDataValue(column.Name, column.DataType == "T" ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.Unspecified) : ToColumnType(column.DataType, text));
+					}
 				}
-			}
+			});
 			reader.ReadEndElement();
+			IsLoaded = true;
 		}
 
 		/// <summary>Writes the columns that hold a value as elements named after them.</summary>

@@ -71,5 +71,17 @@ namespace Welririx.Incident.Tests
 			Assert.True(incident.Clear().IsSuccess);
 			Assert.Equal(1, incident.IncidentLink.IncidentKey);
 		}
+
+		[Fact]
+		public void ComponentRoundTripsThroughXml()
+		{
+			var serializer = new System.Xml.Serialization.XmlSerializer(typeof(Incident));
+			var text = new System.IO.StringWriter();
+			serializer.Serialize(text, new Incident { IncidentDateTime = new DateTime(2026, 1, 2, 3, 4, 5), Name = "Spill", InjuryCount = 3 });
+			var back = (Incident)serializer.Deserialize(new System.IO.StringReader(text.ToString()));
+			Assert.Equal(new DateTime(2026, 1, 2, 3, 4, 5), back.IncidentDateTime);
+			Assert.Equal("Spill", back.Name);
+			Assert.Equal(3, back.InjuryCount);
+		}
 	}
 }
