@@ -73,7 +73,8 @@ namespace Welririx.Core.Business
 					name, field == null ? "?" : field.FieldType.ToString(), Convert.ToString(value)));
 			}
 			string column = field.Name;
-			if (CanAutoLoad(column))
+			bool key = KeyColumns.Any(k => SameName(k.Column, column));
+			if (!key && CanAutoLoad(column))
 			{
 				LoadByKey();
 			}
@@ -82,7 +83,7 @@ namespace Welririx.Core.Business
 			{
 				data.SetDirty(column);
 				field.SetValue(data, value);
-				if (KeyColumns.Any(k => SameName(k.Column, column)))
+				if (key)
 				{
 					IsValid = false;
 					IsLoaded = false;

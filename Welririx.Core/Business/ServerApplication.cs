@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
@@ -16,6 +17,7 @@ namespace Welririx.Core.Business
 		public const string ConnectionSetting = "WELRIRIX_DB";
 		private const string DefaultConnection = "Host=localhost;Port=5432;Database=welririx;Username=welririx;Password=welririx";
 
+		private static readonly ConcurrentDictionary<string, Type> Types = new ConcurrentDictionary<string, Type>();
 		[ThreadStatic] private static NpgsqlConnection _connection;
 		[ThreadStatic] private static NpgsqlTransaction _transaction;
 		[ThreadStatic] private static List<string> _savepoints;
@@ -151,15 +153,16 @@ namespace Welririx.Core.Business
 
 		private static Type FindType(string name)
 		{
-			foreach (Assembly assembly in LoadedAssemblies())
+			Type type;
+			if (!Types.TryGetValue(name, out type))
 			{
-				Type type = assembly.GetType(name);
+				type = LoadedAssemblies().Select(a => a.GetType(name)).FirstOrDefault(t => t != null);
 				if (type != null)
 				{
-					return type;
+					Types[name] = type;
 				}
 			}
-			return null;
+			return type;
 		}
 
 		/// <summary>The loaded assemblies and the Welririx assemblies they reference.</summary>
