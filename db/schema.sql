@@ -605,14 +605,6 @@ INSERT INTO COMP (COMPKEY) VALUES (1);
 -- AssetType (modules/AssetManagement/AssetType.cs)
 CREATE TABLE COMPTYPE (
     COMPTYPE integer,
-    ADDBY    varchar(30),
-    ADDDTTM  timestamp,
-    CODE     varchar(10),
-    DESCRIPT varchar(300),
-    EFFDATE  timestamp,
-    EXPDATE  timestamp,
-    MODBY    varchar(30),
-    MODDTTM  timestamp,
     PRIMARY KEY (COMPTYPE)
 );
 INSERT INTO COMPTYPE (COMPTYPE) VALUES (1);

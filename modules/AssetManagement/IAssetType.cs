@@ -5,7 +5,7 @@ namespace Welririx.AssetManagement
 	/// <summary>
 	/// Interface of the asset-type lookup component; AssetType is its key.
 	/// </summary>
-	public interface IAssetType : Welririx.Core.Business.IComponentCode
+	public interface IAssetType : Welririx.Core.Business.IComponent
 	{
 		int AssetType { get; set; }
 	}

@@ -9,7 +9,7 @@ namespace Welririx.Property
 	[Serializable]
 	public class Address : LocatedComponent<Address.AddressData>, IAddress
 	{
-		public Address() : base("ADDRESS", "Address", "ADDRKEY", "AddressKey")
+		public Address() : base("ADDRESS", "ADDRKEY")
 		{
 		}
 
@@ -20,26 +20,10 @@ namespace Welririx.Property
 			set { SetDataValue("ADDRKEY", value); }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_data.ADDRKEY = NullDefault.IntDefault;
-			base.SetDefaultValues();
-		}
-
 		[Serializable]
 		public class AddressData : LocatedData<AddressData>
 		{
 			public int ADDRKEY;
-
-			public AddressData() : base("ADDRKEY")
-			{
-			}
-
-			protected override void Copy(AddressData from, AddressData to)
-			{
-				to.ADDRKEY = from.ADDRKEY;
-				CopyCoordinates(from, to);
-			}
 		}
 	}
 }

@@ -1,9 +1,7 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.GISLib;
 
 namespace Welririx.Property
@@ -14,21 +12,11 @@ namespace Welririx.Property
 	/// XCOORD, YCOORD, ZCOORD), by which it locates itself on the map.
 	/// </summary>
 	[Serializable]
-	public abstract class LocatedComponent<T> : Component, IGISComponent where T : LocatedData<T>, new()
+	public abstract class LocatedComponent<T> : TableComponent<T>, IGISComponent where T : LocatedData<T>, new()
 	{
-		private static SchemaTable m_SchemaTable;
-		protected readonly T _data = new T();
-		private readonly string _commonId;
-		private readonly string _keyCommonId;
-
-		/// <summary>Names the table, its common ID, its key column and the key's common ID.</summary>
-		protected LocatedComponent(string table, string commonId, string keyColumn, string keyCommonId)
+		/// <summary>Names the table and its key column.</summary>
+		protected LocatedComponent(string table, string keyColumn) : base(table, "Property", true, keyColumn)
 		{
-			m_sTableName = table;
-			_commonId = commonId;
-			_keyCommonId = keyCommonId;
-			KeyColumns.Add(new DBRef(m_sTableName, keyColumn));
-			SetDefaultValues();
 		}
 
 		/// <summary>The X coordinate (XCOORD); 0.0 when it is not set.</summary>
@@ -107,72 +95,14 @@ namespace Welririx.Property
 		{
 			get { return new[] { "__this__" }; }
 		}
-
-		public override IComponentData UnderlyingDataStore
-		{
-			get { return _data; }
-		}
-
-		public override string SystemLicense
-		{
-			get { return "Property"; }
-		}
-
-		public override void SetDefaultValues()
-		{
-			_data.XCOORD = NullDefault.DoubleDefault;
-			_data.YCOORD = NullDefault.DoubleDefault;
-			_data.ZCOORD = NullDefault.DoubleDefault;
-			base.SetDefaultValues();
-		}
-
-		/// <summary>The schema of the table: the key and the three coordinates; built once for each class.</summary>
-		protected override Result GetTheSchemaTable(out SchemaTable oTable)
-		{
-			if (m_SchemaTable == null)
-			{
-				string key = KeyColumns[0].Column;
-				SchemaTable table = new SchemaTable { Name = m_sTableName, Owner = "Property", CommonID = _commonId, ProductFamily = "Property", HasNullRec = true, Moniker = GetType().FullName, TableType = TableType.TABLE };
-				table.Columns.Add(key, new SchemaColumn { Name = key, CommonID = _keyCommonId, DataType = "I", Key = "PRIMARY", RefTable = "ZEQ_" + m_sTableName, ParentObject = table });
-				foreach (string axis in new[] { "X", "Y", "Z" })
-				{
-					table.Columns.Add(axis + "COORD", new SchemaColumn { Name = axis + "COORD", CommonID = axis + "Coordinate", DataType = "F", ParentObject = table });
-				}
-				table.PrimaryKeyColl.Add(key);
-				m_SchemaTable = table;
-			}
-			oTable = m_SchemaTable;
-			return Result.Success;
-		}
 	}
 
-	/// <summary>
-	/// The data of a located row: its key field, which the class that derives names after its key
-	/// column, and the coordinate fields.
-	/// </summary>
+	/// <summary>The data of a located row: the coordinate fields beside the key field of the class that derives.</summary>
 	[Serializable]
-	public abstract class LocatedData<T> : ComponentData<T> where T : LocatedData<T>
+	public abstract class LocatedData<T> : TableData<T> where T : LocatedData<T>
 	{
-		private readonly string[] _columns;
 		public double XCOORD;
 		public double YCOORD;
 		public double ZCOORD;
-
-		protected LocatedData(string keyColumn) : base(4)
-		{
-			_columns = new[] { keyColumn, "XCOORD", "YCOORD", "ZCOORD" };
-		}
-
-		public override int GetColumnIndex(string name)
-		{
-			return Array.IndexOf(_columns, name.ToUpperInvariant());
-		}
-
-		protected void CopyCoordinates(T from, T to)
-		{
-			to.XCOORD = from.XCOORD;
-			to.YCOORD = from.YCOORD;
-			to.ZCOORD = from.ZCOORD;
-		}
 	}
 }

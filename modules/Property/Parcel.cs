@@ -9,7 +9,7 @@ namespace Welririx.Property
 	[Serializable]
 	public class Parcel : LocatedComponent<Parcel.ParcelData>, IParcel
 	{
-		public Parcel() : base("PARCEL", "Parcel", "PRCLKEY", "ParcelKey")
+		public Parcel() : base("PARCEL", "PRCLKEY")
 		{
 		}
 
@@ -20,26 +20,10 @@ namespace Welririx.Property
 			set { SetDataValue("PRCLKEY", value); }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_data.PRCLKEY = NullDefault.IntDefault;
-			base.SetDefaultValues();
-		}
-
 		[Serializable]
 		public class ParcelData : LocatedData<ParcelData>
 		{
 			public int PRCLKEY;
-
-			public ParcelData() : base("PRCLKEY")
-			{
-			}
-
-			protected override void Copy(ParcelData from, ParcelData to)
-			{
-				to.PRCLKEY = from.PRCLKEY;
-				CopyCoordinates(from, to);
-			}
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Welririx.Property
 	[Serializable]
 	public class PropertyInformation : LocatedComponent<PropertyInformation.PropertyInformationData>, IPropertyInformation
 	{
-		public PropertyInformation() : base("PROPERTYINFORMATION", "PropertyInformation", "PROPKEY", "PropertyKey")
+		public PropertyInformation() : base("PROPERTYINFORMATION", "PROPKEY")
 		{
 		}
 
@@ -20,26 +20,10 @@ namespace Welririx.Property
 			set { SetDataValue("PROPKEY", value); }
 		}
 
-		public override void SetDefaultValues()
-		{
-			_data.PROPKEY = NullDefault.IntDefault;
-			base.SetDefaultValues();
-		}
-
 		[Serializable]
 		public class PropertyInformationData : LocatedData<PropertyInformationData>
 		{
 			public int PROPKEY;
-
-			public PropertyInformationData() : base("PROPKEY")
-			{
-			}
-
-			protected override void Copy(PropertyInformationData from, PropertyInformationData to)
-			{
-				to.PROPKEY = from.PROPKEY;
-				CopyCoordinates(from, to);
-			}
 		}
 	}
 }

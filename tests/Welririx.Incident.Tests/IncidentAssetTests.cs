@@ -14,7 +14,7 @@ namespace Welririx.Incident.Tests
 		{
 			Incident incident = IncidentTests.NewIncident(), other = IncidentTests.NewIncident();
 			Asset damaged = Added(new Asset()), replaced = Added(new Asset()), sent = Added(new Asset());
-			AssetType type = Added(new AssetType { Code = Unique.Code("T") });
+			IAssetType type = Added(new AssetType());
 			Involvement involvement = IncidentTests.Code<Involvement>();
 			IncidentAsset asset = Added(new IncidentAsset
 			{
@@ -25,7 +25,7 @@ namespace Welririx.Incident.Tests
 
 			var read = new IncidentAsset { IncidentAssetKey = asset.IncidentAssetKey };
 			Assert.Equal(new[] { damaged.AssetKey, replaced.AssetKey, sent.AssetKey }, new[] { read.Asset.AssetKey, read.ReplacedAsset.AssetKey, read.SentAsset.AssetKey });
-			Assert.Equal(type.Code, read.AssetType.Code);
+			Assert.Equal(type.AssetType, read.AssetType.AssetType);
 			Assert.Equal(involvement.Code, read.Involvement.Code);
 			Assert.Equal(25.5, read.LinearToFeet);
 			Assert.Equal(204, read.BuildingRoom);
