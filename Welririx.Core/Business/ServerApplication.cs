@@ -14,7 +14,7 @@ namespace Welririx.Core.Business
 	public static class ServerApplication
 	{
 		/// <summary>The setting that holds the connection string.</summary>
-		public const string ConnectionSetting = "WELRIRIX_DB";
+		private const string ConnectionSetting = "WELRIRIX_DB";
 		private const string DefaultConnection = "Host=localhost;Port=5432;Database=welririx;Username=welririx;Password=welririx";
 
 		private static readonly ConcurrentDictionary<string, Type> Types = new ConcurrentDictionary<string, Type>();
@@ -22,7 +22,7 @@ namespace Welririx.Core.Business
 		[ThreadStatic] private static NpgsqlTransaction _transaction;
 		[ThreadStatic] private static List<string> _savepoints;
 
-		public static string ConnectionString
+		private static string ConnectionString
 		{
 			get { return Environment.GetEnvironmentVariable(ConnectionSetting) ?? DefaultConnection; }
 		}
@@ -50,7 +50,7 @@ namespace Welririx.Core.Business
 		/// <summary>Opens the transaction, or a savepoint of that name inside the open one.</summary>
 		public static Result BeginTransaction(string savepoint)
 		{
-			return Run(savepoint, () =>
+			return Run(() =>
 			{
 				if (_transaction == null)
 				{
@@ -84,7 +84,7 @@ namespace Welririx.Core.Business
 			{
 				return new Result(2035, ResultSeverity.Error, "No transaction or savepoint named " + savepoint + " is open.");
 			}
-			return Run(savepoint, () =>
+			return Run(() =>
 			{
 				_savepoints.RemoveRange(level, _savepoints.Count - level);
 				if (level > 0)
@@ -123,7 +123,7 @@ namespace Welririx.Core.Business
 			}
 		}
 
-		private static Result Run(string savepoint, Action action)
+		private static Result Run(Action action)
 		{
 			try
 			{
