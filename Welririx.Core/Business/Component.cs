@@ -536,7 +536,7 @@ namespace Welririx.Core.Business
 				+ (string.IsNullOrEmpty(where.Key) ? "" : " WHERE " + where.Key) + (orderBy == null ? "" : " ORDER BY " + orderBy));
 			for (int i = 0; i < where.Value.Count; i++)
 			{
-				command.Parameters.Add(Parameter("w" + i, ColumnType(schema, null), where.Value[i]));
+				command.Parameters.Add(Parameter("w" + i, null, where.Value[i]));
 			}
 			return command;
 		}
@@ -599,7 +599,7 @@ namespace Welririx.Core.Business
 
 		private static NpgsqlDbType? ColumnType(SchemaTable schema, string column)
 		{
-			SchemaColumn c = column == null ? null : SchemaColumnOf(schema, column);
+			SchemaColumn c = SchemaColumnOf(schema, column);
 			switch (c == null ? null : c.DataType)
 			{
 				case "V": return NpgsqlDbType.Varchar;
