@@ -203,9 +203,7 @@ namespace Welririx.Incident
         /// </summary>
         string IGISComponent.GISToString(string FormatID)
         {
-            // This and the GPS distance and offset getters below go straight to LocatingEntity
-            // without a null check, unlike the coordinate getters.
-            return LocatingEntity.GISToString(FormatID);
+            return LocatingEntity == null ? null : LocatingEntity.GISToString(FormatID);
         }
 
         /// <summary>
@@ -213,7 +211,7 @@ namespace Welririx.Incident
         /// </summary>
         double IGISComponent.GPSFromDistance
         {
-            get { return (LocatingEntity.GPSFromDistance ); }
+            get { return LocatingEntity == null ? 0.0 : (LocatingEntity.GPSFromDistance ); }
         }
 
         /// <summary>
@@ -221,7 +219,7 @@ namespace Welririx.Incident
         /// </summary>
         double IGISComponent.GPSOffset
         {
-            get { return (LocatingEntity.GPSOffset); }
+            get { return LocatingEntity == null ? 0.0 : (LocatingEntity.GPSOffset); }
         }
 
         /// <summary>
@@ -229,7 +227,7 @@ namespace Welririx.Incident
         /// </summary>
         double IGISComponent.GPSToDistance
         {
-            get { return (LocatingEntity.GPSToDistance); }
+            get { return LocatingEntity == null ? 0.0 : (LocatingEntity.GPSToDistance); }
         }
 
         /// <summary>
@@ -310,16 +308,13 @@ namespace Welririx.Incident
         #region Accessor Methods
 
         /// <summary>
-        /// First available locatable entity among parcel, address and property
+        /// First available locatable entity among parcel, property and address
         /// </summary>
         private IGISComponent LocatingEntity
         {
             get
             {
-                // Order here is parcel, address, property, but LocateProperty checks parcel,
-                // property, address; when both address and property are set, the reported property
-                // and the entity used for coordinates can differ.
-                return GISTools.Coalesce(new IGISComponent[] { ParcelKey as IGISComponent, Address as IGISComponent, PropertyKey as IGISComponent });
+                return GISTools.Coalesce(new IGISComponent[] { ParcelKey as IGISComponent, PropertyKey as IGISComponent, Address as IGISComponent });
             }
         }
 

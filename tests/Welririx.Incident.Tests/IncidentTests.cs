@@ -141,11 +141,21 @@ namespace Welririx.Incident.Tests
 
 			IGISComponent byProperty = new Incident { Address = address, PropertyKey = property };
 			Assert.Equal("PropertyKey", byProperty.LocateProperty);
-			Assert.Equal(1.0, byProperty.GPSXCoordinate);
+			Assert.Equal(7.0, byProperty.GPSXCoordinate);
+			Assert.Equal(8.0, byProperty.GPSYCoordinate);
+
+			Parcel parcel = SiblingModuleTests.Added(new Parcel { XCoordinate = 3.0, YCoordinate = 4.0 });
+			IGISComponent byParcel = new Incident { Address = address, PropertyKey = property, ParcelKey = parcel };
+			Assert.Equal("ParcelKey", byParcel.LocateProperty);
+			Assert.Equal(3.0, byParcel.GPSXCoordinate);
 
 			IGISComponent nowhere = new Incident();
 			Assert.Null(nowhere.LocateProperty);
 			Assert.Equal(0.0, nowhere.GPSXCoordinate);
+			Assert.Null(nowhere.GISToString("F1"));
+			Assert.Equal(0.0, nowhere.GPSFromDistance);
+			Assert.Equal(0.0, nowhere.GPSOffset);
+			Assert.Equal(0.0, nowhere.GPSToDistance);
 			Assert.Equal(new[] { "__this__", "ParcelKey", "PropertyKey", "Address" }, nowhere.LocatingProperties);
 		}
 	}
