@@ -50,13 +50,27 @@ namespace Welririx.Core
 
 		public virtual DateTime EffectiveDate
 		{
-			get { return _componentCodeData.EFFDATE; }
+			get
+			{
+				if (CanAutoLoad(_effColumn))
+				{
+					LoadByKey();
+				}
+				return _componentCodeData.EFFDATE;
+			}
 			set { SetDataValue(_effColumn, value); }
 		}
 
 		public virtual DateTime ExpireDate
 		{
-			get { return _componentCodeData.EXPDATE; }
+			get
+			{
+				if (CanAutoLoad(_expColumn))
+				{
+					LoadByKey();
+				}
+				return _componentCodeData.EXPDATE;
+			}
 			set { SetDataValue(_expColumn, value); }
 		}
 

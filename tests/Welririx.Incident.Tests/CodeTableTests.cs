@@ -31,8 +31,8 @@ namespace Welririx.Incident.Tests
 
 			var read = (ComponentCode)Activator.CreateInstance(type);
 			read.Code = code;
-			Assert.Equal("first", read.GetDataValue("DESCRIPT"));
 			Assert.Equal(DateTime.Today.AddDays(-1), read.EffectiveDate);
+			Assert.Equal("first", read.GetDataValue("DESCRIPT"));
 			Assert.True(read.SetDataValue("DESCRIPT", "second").IsSuccess);
 			Assert.True(read.Update().IsSuccess);
 
@@ -57,6 +57,7 @@ namespace Welririx.Incident.Tests
 			code.ExpireDate = NullDefault.DateTimeDefault;
 			code.EffectiveDate = DateTime.Today.AddDays(1);
 			Assert.False(code.IsEffective);
+			Assert.False(new IncidentStatus { Code = IncidentTests.Code<IncidentStatus>(DateTime.Today.AddDays(-1)).Code }.IsEffective);
 		}
 
 		[Fact]
