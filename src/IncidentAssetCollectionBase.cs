@@ -834,7 +834,7 @@ public class IncidentAssetCollectionBase: ComponentCollection, IIncidentAssetCol
 		_incidentAssetBaseData.COMPTYPE = NullDefault.IntDefault;
 		_incidentAssetBaseData.DESCRIPT = NullDefault.StringDefault;
 		_incidentAssetBaseData.EXPIREDATE = NullDefault.DateTimeDefault;
-		_incidentAssetBaseData.INCCOMPKEY = 1;
+		_incidentAssetBaseData.INCCOMPKEY = NullDefault.IntDefault;
 		_incidentAssetBaseData.INCKEY = NullDefault.IntDefault;
 		_incidentAssetBaseData.INVOLVE = NullDefault.StringDefault;
 		_incidentAssetBaseData.LINEARFROMFT = 0;
