@@ -1505,7 +1505,7 @@ namespace Welririx.Incident
 			_incidentBaseData.FATALITYCOUNT = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentBaseData.INCDLINK = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentBaseData.INCDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			_incidentBaseData.INCKEY = 1;
+			_incidentBaseData.INCKEY = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentBaseData.INCTYPEKEY = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentBaseData.INJCT = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentBaseData.LGTCOND = Welririx.Core.Business.NullDefault.StringDefault;
