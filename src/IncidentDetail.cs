@@ -492,7 +492,7 @@ namespace Welririx.Incident
 			_incidentDetailBaseData.ADDBY = NullDefault.StringDefault;
 			_incidentDetailBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_incidentDetailBaseData.INCDETAILTYPEKEY = NullDefault.IntDefault;
-			_incidentDetailBaseData.INCIDENTDETAILKEY = 1;
+			_incidentDetailBaseData.INCIDENTDETAILKEY = NullDefault.IntDefault;
 			_incidentDetailBaseData.INCKEY = NullDefault.IntDefault;
 			_incidentDetailBaseData.MODBY = NullDefault.StringDefault;
 			_incidentDetailBaseData.MODDTTM = NullDefault.DateTimeDefault;
