@@ -282,7 +282,7 @@ namespace Welririx.Incident
 			this._incidentEventTypeBaseData.EVTCODE = Welririx.Core.Business.NullDefault.StringDefault;
 			this._incidentEventTypeBaseData.EVTDESC = Welririx.Core.Business.NullDefault.StringDefault;
 			this._incidentEventTypeBaseData.EXPDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
-			this._incidentEventTypeBaseData.INCIDENTEVENTTYPEKEY = 1;
+			this._incidentEventTypeBaseData.INCIDENTEVENTTYPEKEY = Welririx.Core.Business.NullDefault.IntDefault;
 			this._incidentEventTypeBaseData.INCIDENTTYPE = Welririx.Core.Business.NullDefault.IntDefault;
 			this._incidentEventTypeBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
 			this._incidentEventTypeBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
