@@ -308,7 +308,7 @@ namespace Welririx.Incident
 			this._incidentTaskBaseData.DAYS = NullDefault.ShortDefault;
 			this._incidentTaskBaseData.EXPDTTM = NullDefault.DateTimeDefault;
 			this._incidentTaskBaseData.HOURS = NullDefault.ShortDefault;
-			this._incidentTaskBaseData.INCIDENTTASKKEY = 1;
+			this._incidentTaskBaseData.INCIDENTTASKKEY = NullDefault.IntDefault;
 			this._incidentTaskBaseData.INCTYPEKEY = NullDefault.IntDefault;
 			this._incidentTaskBaseData.INDEXNO = NullDefault.IntDefault;
 			this._incidentTaskBaseData.MINUTES = NullDefault.ShortDefault;
