@@ -391,7 +391,7 @@ namespace Welririx.Incident
 			_incidentTaskInfoBaseData.FIXEDCOSTFLAG = NullDefault.StringDefault;
 			_incidentTaskInfoBaseData.HOURS = NullDefault.ShortDefault;
 			_incidentTaskInfoBaseData.INCIDENT = NullDefault.IntDefault;
-			_incidentTaskInfoBaseData.INCIDENTTASKINFOKEY = 1;
+			_incidentTaskInfoBaseData.INCIDENTTASKINFOKEY = NullDefault.IntDefault;
 			_incidentTaskInfoBaseData.INDEXNO = NullDefault.IntDefault;
 			_incidentTaskInfoBaseData.MINUTES = NullDefault.ShortDefault;
 			_incidentTaskInfoBaseData.MODBY = NullDefault.StringDefault;
