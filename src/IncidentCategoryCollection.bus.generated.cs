@@ -227,7 +227,7 @@ namespace Welririx.Incident {
       _incidentCategoryBaseData.ADDBY = Welririx.Core.Business.NullDefault.StringDefault; 
       _incidentCategoryBaseData.ADDDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault; 
       _incidentCategoryBaseData.CATNAME = Welririx.Core.Business.NullDefault.StringDefault; 
-      _incidentCategoryBaseData.INCIDENTCATEGORYKEY = 1; 
+      _incidentCategoryBaseData.INCIDENTCATEGORYKEY = Welririx.Core.Business.NullDefault.IntDefault; 
       _incidentCategoryBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault; 
       _incidentCategoryBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault; 
       _incidentCategoryBaseData.PARENT = Welririx.Core.Business.NullDefault.IntDefault; 

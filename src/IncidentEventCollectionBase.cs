@@ -371,7 +371,7 @@ namespace Welririx.Incident
 			_incidentEventBaseData.COMMENTS = NullDefault.StringDefault;
 			_incidentEventBaseData.EVEDESC = NullDefault.StringDefault;
 			_incidentEventBaseData.EVEID = NullDefault.IntDefault;
-			_incidentEventBaseData.EVEKEY = 1;
+			_incidentEventBaseData.EVEKEY = NullDefault.IntDefault;
 			_incidentEventBaseData.EVETYPEKEY = NullDefault.IntDefault;
 			_incidentEventBaseData.INCIDENT = NullDefault.IntDefault;
 			_incidentEventBaseData.MODBY = NullDefault.StringDefault;

@@ -907,7 +907,7 @@ namespace Welririx.Incident
             _incidentPersonsBaseData.MODDTTM = NullDefault.DateTimeDefault;
             _incidentPersonsBaseData.NAME = NullDefault.StringDefault;
             _incidentPersonsBaseData.PERSONID = NullDefault.StringDefault;
-            _incidentPersonsBaseData.PSNKEY = 1;
+            _incidentPersonsBaseData.PSNKEY = NullDefault.IntDefault;
             _incidentPersonsBaseData.SEATPOS = NullDefault.StringDefault;
             _incidentPersonsBaseData.STAT = NullDefault.StringDefault;
             _incidentPersonsBaseData.VINID = NullDefault.StringDefault;

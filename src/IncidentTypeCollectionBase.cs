@@ -340,7 +340,7 @@ namespace Welririx.Incident
 			_incidentTypeBaseData.EXPDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
 			_incidentTypeBaseData.INCCODE = Welririx.Core.Business.NullDefault.StringDefault;
 			_incidentTypeBaseData.INCDESC = " ";
-			_incidentTypeBaseData.INCIDENTTYPEKEY = (System.Int32)1;
+			_incidentTypeBaseData.INCIDENTTYPEKEY = Welririx.Core.Business.NullDefault.IntDefault;
 			_incidentTypeBaseData.MODBY = Welririx.Core.Business.NullDefault.StringDefault;
 			_incidentTypeBaseData.MODDTTM = Welririx.Core.Business.NullDefault.DateTimeDefault;
 

@@ -458,7 +458,7 @@ namespace Welririx.Incident
 			_incidentVehiclesBaseData.ADDDTTM = NullDefault.DateTimeDefault;
 			_incidentVehiclesBaseData.COMMENTS = NullDefault.StringDefault;
 			_incidentVehiclesBaseData.INCIDENT = NullDefault.IntDefault;
-			_incidentVehiclesBaseData.INCVEHKEY = 1;
+			_incidentVehiclesBaseData.INCVEHKEY = NullDefault.IntDefault;
 			_incidentVehiclesBaseData.MODBY = NullDefault.StringDefault;
 			_incidentVehiclesBaseData.MODDTTM = NullDefault.DateTimeDefault;
 			_incidentVehiclesBaseData.OCCCT = NullDefault.IntDefault;
