@@ -126,14 +126,14 @@ namespace Welririx.Incident
 		{
 			get
 			{
-				IComponent _ovar = null;
-				Result res = GetChild("Welririx.Incident.IncidentCategoryCollection", "CategoriesIncCatFK", ref _ovar);
+				IComponent component = null;
+				Result res = GetChild("Welririx.Incident.IncidentCategoryCollection", "CategoriesIncCatFK", ref component);
 				if (res[0].Code == 30L) 
 				{
 					//just added so populate the fk
-					((IIncidentCategoryCollectionBase)_ovar).ParentCategory = _incidentCategoryBaseData.INCIDENTCATEGORYKEY;
+					((IIncidentCategoryCollectionBase)component).ParentCategory = _incidentCategoryBaseData.INCIDENTCATEGORYKEY;
 				}
-				return (IIncidentCategoryCollection)_ovar;
+				return (IIncidentCategoryCollection)component;
 			}
 		}
 
@@ -143,14 +143,14 @@ namespace Welririx.Incident
 		{
 			get
 			{
-				IComponent _ovar = null;
-				Result res = GetChild("Welririx.Incident.IncidentTypeCollection", "CategoriesIncType", ref _ovar);
+				IComponent component = null;
+				Result res = GetChild("Welririx.Incident.IncidentTypeCollection", "CategoriesIncType", ref component);
 				if (res[0].Code == 30L) 
 				{
 					//just added so populate the fk
-					((IIncidentTypeCollectionBase)_ovar).Category = _incidentCategoryBaseData.INCIDENTCATEGORYKEY;
+					((IIncidentTypeCollectionBase)component).Category = _incidentCategoryBaseData.INCIDENTCATEGORYKEY;
 				}
-				return (IIncidentTypeCollection)_ovar;
+				return (IIncidentTypeCollection)component;
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Welririx.Incident
 			{
 				if (CanAutoLoad("PARENT")) { LoadByKey(); }
 				Result oResult = null;
-				IComponent _ovar = null;
+				IComponent component = null;
 				// guard against null values for object ref when the FK is not null able.
 				if (_incidentCategoryBaseData.PARENT == NullDefault.IntDefault)
 				{
@@ -264,21 +264,21 @@ namespace Welririx.Incident
 					_incidentCategoryBaseData.SetNotNull("PARENT");
 				}
 
-				oResult = GetChild("Welririx.Incident.IncidentCategory", "ParentCategory", ref _ovar, true);
+				oResult = GetChild("Welririx.Incident.IncidentCategory", "ParentCategory", ref component, true);
 				if (oResult[0].Code == 30L)
 				{
 					//just added, populate it's PK with this FK
-					((IIncidentCategoryBase)_ovar).IncidentCategoryKey = _incidentCategoryBaseData.PARENT ;
+					((IIncidentCategoryBase)component).IncidentCategoryKey = _incidentCategoryBaseData.PARENT ;
 				}
 				else
 				{
-					if( _ovar != null)
+					if( component != null)
 					{
-						_incidentCategoryBaseData.PARENT = ((IIncidentCategoryBase)_ovar).IncidentCategoryKey ;
+						_incidentCategoryBaseData.PARENT = ((IIncidentCategoryBase)component).IncidentCategoryKey ;
 						this.InternalOnPropertyChanged("PARENT", _incidentCategoryBaseData.PARENT );
 					}
 				}
-				return (IIncidentCategory)_ovar;
+				return (IIncidentCategory)component;
 			}
 			set
 			{

@@ -153,11 +153,11 @@ namespace Welririx.Incident
 			set 
 			{ 
 				bool shouldExecute = false;
-				bool shouldExecute2 = false;
+				bool notifyPropertyChanged = false;
 				if( _incidentEventBaseData.EVEKEY != value)
 				{
 					_incidentEventBaseData.SetDirty("EVEKEY");
-					shouldExecute2 = true;
+					notifyPropertyChanged = true;
 					base.IsValid = false;
 					base.IsLoaded = false;
 					shouldExecute = true;
@@ -176,7 +176,7 @@ namespace Welririx.Incident
 				{
 					this.NotifyParent();
 				}
-				if (shouldExecute2)
+				if (notifyPropertyChanged)
 				{
 					this.InternalOnPropertyChanged("EVEKEY", _incidentEventBaseData.EVEKEY);
 				}

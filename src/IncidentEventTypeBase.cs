@@ -336,27 +336,27 @@ namespace Welririx.Incident
 				// if load option is set to auto and this property is not specifically included in the load request, load data now
 				if (CanAutoLoad("INCIDENTTYPE")) LoadByKey();
 				Result rs = null;
-				IComponent cl = null;
+				IComponent component = null;
 				// This guarantees there's always an object created if we return
 				if (_incidentEventTypeBaseData.INCIDENTTYPE == NullDefault.IntDefault)
 				{
 					_incidentEventTypeBaseData.INCIDENTTYPE = 1;
 					_incidentEventTypeBaseData.SetNotNull("INCIDENTTYPE");
 				}
-				rs = GetChild("Welririx.Incident.IncidentType", "IncidentType", ref cl, true);
+				rs = GetChild("Welririx.Incident.IncidentType", "IncidentType", ref component, true);
 				if (rs[0].Code == 30) 
 				{
 				   // Child was just created. Only set the key field since this object is not fully loaded.
-				   ((IIncidentTypeBase)cl).IncidentTypeKey = _incidentEventTypeBaseData.INCIDENTTYPE;
+				   ((IIncidentTypeBase)component).IncidentTypeKey = _incidentEventTypeBaseData.INCIDENTTYPE;
 				}
-				else if (cl != null)
+				else if (component != null)
 				{
 				   // We have an object already. Make sure our proprty is synchronized.
-				   _incidentEventTypeBaseData.INCIDENTTYPE = ((IIncidentTypeBase)cl).IncidentTypeKey;
+				   _incidentEventTypeBaseData.INCIDENTTYPE = ((IIncidentTypeBase)component).IncidentTypeKey;
 				   InternalOnPropertyChanged("INCIDENTTYPE", _incidentEventTypeBaseData.INCIDENTTYPE);
 				}
 				
-				return (IIncidentType)cl;
+				return (IIncidentType)component;
 
 			}
 			set

@@ -68,14 +68,14 @@ namespace Welririx.Incident
             set
             {
                 bool fireBroadcast = false;
-                bool fireCropped = false;
+                bool fireNotifyParent = false;
                 if (_surfaceConditionBaseData.CODE != value)
                 {
                     _surfaceConditionBaseData.SetDirty("CODE");
                     fireBroadcast = true;
                     IsValid = false;
                     IsLoaded = false;
-                    fireCropped = true;
+                    fireNotifyParent = true;
                 }
                 if (IsEmptyValue(value))
                 {
@@ -87,7 +87,7 @@ namespace Welririx.Incident
                     _surfaceConditionBaseData.SetNotNull("CODE");
                     _surfaceConditionBaseData.CODE = value;
                 }
-                if (fireCropped)
+                if (fireNotifyParent)
                 {
                     NotifyParent();
                 }
