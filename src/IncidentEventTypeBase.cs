@@ -982,7 +982,7 @@ namespace Welririx.Incident
 			_incidentEventTypeBaseData.EVTCODE = NullDefault.StringDefault;
 			_incidentEventTypeBaseData.EVTDESC = NullDefault.StringDefault;
 			_incidentEventTypeBaseData.EXPDTTM = NullDefault.DateTimeDefault;
-			_incidentEventTypeBaseData.INCIDENTEVENTTYPEKEY = (int)1;
+			_incidentEventTypeBaseData.INCIDENTEVENTTYPEKEY = 1;
 			_incidentEventTypeBaseData.INCIDENTTYPE = NullDefault.IntDefault;
 			_incidentEventTypeBaseData.MODBY = NullDefault.StringDefault;
 			_incidentEventTypeBaseData.MODDTTM = NullDefault.DateTimeDefault;

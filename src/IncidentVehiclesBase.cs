@@ -1403,7 +1403,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "AddedBy";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)30;
+                        colSchemaColumn.Length = 30;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1415,7 +1415,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "AddedDateTime";
                         colSchemaColumn.DataType = "T";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"GETDATE()";
@@ -1427,7 +1427,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "Comments";
                         colSchemaColumn.DataType = "N";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1439,7 +1439,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "Incident";
                         colSchemaColumn.DataType = "I";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"1";
@@ -1454,7 +1454,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "IncidentVehiclesKey";
                         colSchemaColumn.DataType = "I";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"1";
@@ -1469,7 +1469,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "LastModifiedBy";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)30;
+                        colSchemaColumn.Length = 30;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1481,7 +1481,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "LastModifiedDateTime";
                         colSchemaColumn.DataType = "T";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1493,7 +1493,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "OccupantsCount";
                         colSchemaColumn.DataType = "I";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1505,7 +1505,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "RegistrationExpireDate";
                         colSchemaColumn.DataType = "T";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)0;
+                        colSchemaColumn.Length = 0;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1517,7 +1517,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "RegistrationNumber";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)20;
+                        colSchemaColumn.Length = 20;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1529,7 +1529,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "RegistrationState";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)10;
+                        colSchemaColumn.Length = 10;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @"";
@@ -1541,7 +1541,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "RegistrationType";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)10;
+                        colSchemaColumn.Length = 10;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @" ";
@@ -1556,7 +1556,7 @@ namespace Welririx.Incident
                         colSchemaColumn.CommonID = "VINNumber";
                         colSchemaColumn.DataType = "V";
                         colSchemaColumn.ParentObject = oTable;
-                        colSchemaColumn.Length = (short)20;
+                        colSchemaColumn.Length = 20;
                         colSchemaColumn.UseSearchOrder = 0;
                         colSchemaColumn.ShowSearchOrder = 0;
                         colSchemaColumn.DefaultValue = @" ";
