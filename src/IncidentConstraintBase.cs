@@ -546,8 +546,7 @@ namespace Welririx.Incident
         
         public static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string _tableName = null;
-            return _tableName;
+            return null;
         }
         
         protected override Welririx.Core.Result GetTheSchemaTable(out Welririx.Core.Data.SchemaTable oTable)

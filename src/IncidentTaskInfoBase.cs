@@ -414,8 +414,7 @@ namespace Welririx.Incident {
         }
         
         public static string GetTableNameOfChildCollection(string sFKCommonID) {
-            string sChildTable = null;
-            return sChildTable;
+            return null;
         }
         #endregion
         

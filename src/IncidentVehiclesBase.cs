@@ -1580,9 +1580,7 @@ namespace Welririx.Incident
         /// </summary>
         public  static string GetTableNameOfChildCollection(string sFKCommonID)
         {
-            string sTableName = null;
-
-            return sTableName ;
+            return null;
         }
     
         /// <summary>

@@ -202,8 +202,7 @@ namespace Welririx.Incident
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-            Result result = Result.Success;
-            return result;
+            return Result.Success;
 		}
 
 		#endregion

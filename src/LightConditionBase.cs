@@ -323,8 +323,7 @@ namespace Welririx.Incident
 		///<returns>Table name</returns>
 		public static string GetTableNameOfChildCollection(string sFKCommonID)
 		{
-			string sChildTable = null;
-			return sChildTable;
+			return null;
 		}
 
 		

@@ -256,9 +256,7 @@ public abstract class PersonStatusBase : ComponentCode, IPersonStatusBase
 	/// <returns>A Result object.</returns>
 	public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 	{
-		Result oResult = Result.Success;
-
-		return oResult;
+		return Result.Success;
 	}
 
 	/// <summary>

@@ -246,9 +246,7 @@ namespace Welririx.Incident
 
 		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-
-			return result;
+			return Result.Success;
 		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)

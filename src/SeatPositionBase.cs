@@ -185,9 +185,7 @@ namespace Welririx.Incident
 		/// <returns>A Result</returns>
 		public static Result GetFKRelationships( ref RelationPool oFKRelationships )
 		{
-			Result oResult = Result.Success;
- 
-			return oResult;
+			return Result.Success;
 		}
 
 		/// <summary>

@@ -342,9 +342,7 @@ namespace Welririx.Incident
 		/// <param name="oFKRelationships">All defined relationships</param>
 		public	static Result GetFKRelationships(ref RelationPool oFKRelationships)
 		{
-			Result result = Result.Success;
-			
-			return result;
+			return Result.Success;
 		}
 
 		/// <summary>

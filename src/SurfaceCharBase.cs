@@ -176,9 +176,7 @@ namespace Welririx.Incident {
         /// </summary>
         /// <returns></returns>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
-            Result res = Result.Success;
-
-            return res;
+            return Result.Success;
         }
         
         /// <summary>

@@ -203,9 +203,7 @@ namespace Welririx.Incident
         /// </summary>
         public static Result GetFKRelationships(ref RelationPool oFKRelationships)
         {
-            Result result = Result.Success;
- 
-        return result;
+            return Result.Success;
         }
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{

@@ -370,9 +370,7 @@ namespace Welririx.Incident
 /// </remarks>
 public static Result GetFKRelationships(ref RelationPool oFKRelationships )
 {
-        Result oResult = Result.Success;
-                        
-        return oResult;
+        return Result.Success;
 }
         //  Static Method: GetTableNameOfChildCollection(string sFKCommonID)
 /// <summary>
@@ -390,10 +388,7 @@ public static Result GetFKRelationships(ref RelationPool oFKRelationships )
 /// </remarks>
 public static string GetTableNameOfChildCollection(string sFKCommonID)
 {
-     string sTableName=null;
-               
-
-     return sTableName;
+     return null;
 }
 
         #endregion
