@@ -187,8 +187,7 @@ namespace Welririx.Incident
 			// A dot is checked first, and an underscore is only looked for when there is no dot,
 			// so either character gives just one InvalidCharacter result.
 			bool isValidInput = true;
-			int k = -1;
-			k = this.IncidentCode.IndexOf(".");
+			int k = this.IncidentCode.IndexOf(".");
 
 			if( k >= 0 )
 			{

@@ -863,7 +863,7 @@ namespace Welririx.Incident
 				catch (Exception e)
 				{
 					result = result.Add(base.RollBackTransaction(AddSavePoint));
-					result = result.Add(new Result((long) 2031, ResultSeverity.Error, e));
+					result = result.Add(new Result(2031, ResultSeverity.Error, e));
 				}
 			}
 			
@@ -916,7 +916,7 @@ namespace Welririx.Incident
 				catch (Exception e)
 				{
 					result = result.Add(base.RollBackTransaction(UpdateSavePoint));
-					result = result.Add(new Result((long) 2032, ResultSeverity.Error, e));
+					result = result.Add(new Result(2032, ResultSeverity.Error, e));
 				}
 			}
 			
@@ -967,7 +967,7 @@ namespace Welririx.Incident
 				catch (Exception e)
 				{
 					result = result.Add(base.RollBackTransaction(DeleteSavePoint));
-					result = result.Add(new Result((long) 2033, ResultSeverity.Error, e));
+					result = result.Add(new Result(2033, ResultSeverity.Error, e));
 				}
 			}
 			
