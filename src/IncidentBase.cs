@@ -194,7 +194,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("ADDRKEY");
                 }
                 oResult = GetChild("Welririx.Property.Address", "Address", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Property.IAddress)component).AddressKey = _incidentBaseData.ADDRKEY;
                 }
@@ -255,7 +255,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.CDR.ApplicationIncidentLinkCollection", "AppIncidents", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((Welririx.CDR.IApplicationIncidentLinkCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -325,7 +325,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.AssetManagement.AssetInspectionCollection", "AssetInspections", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((Welririx.AssetManagement.IAssetInspectionCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -447,7 +447,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentEventCollection", "EventIncKey", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentEventCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -530,7 +530,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("CNTCTKEY");
                 }
                 oResult = GetChild("Welririx.Resources.Contact", "IncidentContact", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Resources.IContactBase)component).ContactKey = _incidentBaseData.CNTCTKEY;
                 }
@@ -707,7 +707,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("INCDLINK");
                 }
                 oResult = GetChild("Welririx.Incident.Incident", "IncidentLink", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((IIncidentBase)component).IncidentKey = _incidentBaseData.INCDLINK;
                 }
@@ -768,7 +768,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentAttachmentCollection", "IncidentsAttchFK", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentAttachmentCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -786,7 +786,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentDetailCollection", "IncidentsDetlFK", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentDetailCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -804,7 +804,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentAssetCollection", "IncidentsIncAsset", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentAssetCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -822,7 +822,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.CRM.IncidentServiceRequestCollection", "IncidentsSR", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((Welririx.CRM.IIncidentServiceRequestCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -840,7 +840,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentTaskInfoCollection", "IncidentTasks", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentTaskInfoCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -871,7 +871,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("INCTYPEKEY");
                 }
                 oResult = GetChild("Welririx.Incident.IncidentType", "IncidentType", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((IIncidentTypeBase)component).IncidentTypeKey = _incidentBaseData.INCTYPEKEY;
                 }
@@ -1102,7 +1102,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("LNCLSR");
                 }
                 oResult = GetChild("Welririx.Incident.LaneClosure", "LaneClosure", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.LNCLSR;
                 }
@@ -1228,7 +1228,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("LGTCOND");
                 }
                 oResult = GetChild("Welririx.Incident.LightCondition", "LightCondition", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.LGTCOND;
                 }
@@ -1289,7 +1289,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentCollection", "LinkedIncidents", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentCollectionBase)component).IncidentLink = _incidentBaseData.INCKEY;
                 }
@@ -1424,7 +1424,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("PRCLKEY");
                 }
                 oResult = GetChild("Welririx.Property.Parcel", "ParcelKey", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Property.IParcelBase)component).ParcelKey = _incidentBaseData.PRCLKEY;
                 }
@@ -1537,7 +1537,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentPersonsCollection", "PersonIncKey", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentPersonsCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -1568,7 +1568,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("PROB");
                 }
                 oResult = GetChild("Welririx.Incident.Problem", "Problem", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.PROB;
                 }
@@ -1642,7 +1642,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("PROPKEY");
                 }
                 oResult = GetChild("Welririx.Property.PropertyInformation", "PropertyKey", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Property.IPropertyInformationBase)component).PropertyKey = _incidentBaseData.PROPKEY;
                 }
@@ -1716,7 +1716,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("SRC");
                 }
                 oResult = GetChild("Welririx.Incident.Source", "Source", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.SRC;
                 }
@@ -1790,7 +1790,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("STAT");
                 }
                 oResult = GetChild("Welririx.Incident.IncidentStatus", "Status", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.STAT;
                 }
@@ -1864,7 +1864,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("SRFCHAR");
                 }
                 oResult = GetChild("Welririx.Incident.SurfaceChar", "SurfaceCharacter", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.SRFCHAR;
                 }
@@ -1938,7 +1938,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("SRFCOND");
                 }
                 oResult = GetChild("Welririx.Incident.SurfaceCondition", "SurfaceCondition", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.SRFCOND;
                 }
@@ -2064,7 +2064,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("TEMPERATURETYPE");
                 }
                 oResult = GetChild("Welririx.Incident.IncidentTemperature", "TemperatureType", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.TEMPERATURETYPE;
                 }
@@ -2138,7 +2138,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("TRFLN");
                 }
                 oResult = GetChild("Welririx.Incident.TrafficLane", "TrafficLane", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.TRFLN;
                 }
@@ -2251,7 +2251,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.Incident.IncidentVehiclesCollection", "VehiclesIncKey", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((IIncidentVehiclesCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }
@@ -2282,7 +2282,7 @@ namespace Welririx.Incident {
                     _incidentBaseData.SetNotNull("WTHRCOND");
                 }
                 oResult = GetChild("Welririx.Incident.WeatherCondition", "Weather", ref component, true);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the component key to the child component
                     ((Welririx.Core.Business.IComponentCode)component).Code = _incidentBaseData.WTHRCOND;
                 }
@@ -2343,7 +2343,7 @@ namespace Welririx.Incident {
                 // Declare Loading variables
                 Welririx.Core.Business.IComponent component = null;
                 Welririx.Core.Result oResult = GetChild("Welririx.WorkManagement.WorkOrderCollection", "WorkOrders", ref component);
-                if (oResult[0].Code == 30) {
+                if (oResult[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     // Set the FK field to the component
                     ((Welririx.WorkManagement.IWorkOrderCollectionBase)component).Incident = _incidentBaseData.INCKEY;
                 }

@@ -693,7 +693,7 @@ namespace Welririx.Incident
 					_incidentDetailBaseData.SetNotNull("INCKEY");
 				}
 				result= GetChild("Welririx.Incident.Incident", "Incident", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncident)component).IncidentKey = _incidentDetailBaseData.INCKEY;
 				}
@@ -789,7 +789,7 @@ namespace Welririx.Incident
 					_incidentDetailBaseData.SetNotNull("INCDETAILTYPEKEY");
 				}
 				result= GetChild("Welririx.Incident.IncidentDetailType", "IncidentDetailType", ref component, true);
-				if (result[0].Code == 30)
+				if (result[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentDetailType)component).IncidentDetailTypeKey = _incidentDetailBaseData.INCDETAILTYPEKEY;
 				}

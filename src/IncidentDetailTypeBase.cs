@@ -160,7 +160,7 @@ namespace Welririx.Incident
 				// Result code 30 from GetChild means the child was newly created here, so it takes
 				// this record's key; otherwise an existing child is the source and its key is
 				// copied back into this record.
-				if (rc[0].Code == 30)
+				if (rc[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IEventHandlerBase)((Welririx.Core.IEventHandler)child)).HandlerKey = _incidentDetailTypeBaseData.ADDCONDFRMLA;
 				}
@@ -398,7 +398,7 @@ namespace Welririx.Incident
 				IComponent child = null;
 				Result rc = GetChild("Welririx.Incident.IncidentDetailCollection", "DetailTypes", ref child);
 
-				if (rc[0].Code == 30)
+				if (rc[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentDetailCollectionBase)(IIncidentDetailCollection)child).IncidentDetailType = _incidentDetailTypeBaseData.INCIDENTDETAILTYPEKEY;
 				}
@@ -576,7 +576,7 @@ namespace Welririx.Incident
 
 				// Code 30 marks a newly created child that must take this record's key; any other
 				// child supplies its key to this record.
-				if (rc[0].Code == 30)
+				if (rc[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentTypeBase)((IIncidentType)child)).IncidentTypeKey = _incidentDetailTypeBaseData.INCTYPEKEY;
 				}

@@ -223,7 +223,7 @@ namespace Welririx.Incident
 					_incidentEventBaseData.SetNotNull("EVETYPEKEY");
 				}
 				status = GetChild("Welririx.Incident.IncidentEventType", "EventType", ref child, true);
-				if (status[0].Code == 30)
+				if (status[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentEventTypeBase)child).IncidentEventTypeKey = _incidentEventBaseData.EVETYPEKEY;
 				}
@@ -276,7 +276,7 @@ namespace Welririx.Incident
 					_incidentEventBaseData.SetNotNull("INCIDENT");
 				}
 				status = GetChild("Welririx.Incident.Incident", "Incident", ref child, true);
-				if (status[0].Code == 30)
+				if (status[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentBase)child).IncidentKey = _incidentEventBaseData.INCIDENT;
 				}

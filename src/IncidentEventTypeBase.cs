@@ -230,7 +230,7 @@ namespace Welririx.Incident
 			{
 			    IComponent tmpIncidentEvent = null;
 				Result rs = GetChild("Welririx.Incident.IncidentEventCollection", "Eventtypes", ref tmpIncidentEvent);
-				if (rs[0].Code == 30) 
+				if (rs[0].Code == Result.ComponentIsUnloaded) 
 				{
 				    ((IIncidentEventCollectionBase)(IIncidentEventCollection)tmpIncidentEvent).EventType = _incidentEventTypeBaseData.INCIDENTEVENTTYPEKEY;
 				}
@@ -344,7 +344,7 @@ namespace Welririx.Incident
 					_incidentEventTypeBaseData.SetNotNull("INCIDENTTYPE");
 				}
 				rs = GetChild("Welririx.Incident.IncidentType", "IncidentType", ref component, true);
-				if (rs[0].Code == 30) 
+				if (rs[0].Code == Result.ComponentIsUnloaded) 
 				{
 				   // Child was just created. Only set the key field since this object is not fully loaded.
 				   ((IIncidentTypeBase)component).IncidentTypeKey = _incidentEventTypeBaseData.INCIDENTTYPE;

@@ -243,7 +243,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("CNTCTKEY");
 				}
 				res = base.GetChild("Welririx.Resources.Contact", "Contact", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Resources.IContactBase)(Welririx.Resources.IContact)component).ContactKey = _incidentPersonsBaseData.CNTCTKEY;
@@ -335,7 +335,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("EMPID");
 				}
 				res = base.GetChild("Welririx.Resources.Employee", "EmployeeID", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Resources.IEmployeeBase)(Welririx.Resources.IEmployee)component).EmployeeID = _incidentPersonsBaseData.EMPID;
@@ -427,7 +427,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("INCIDENT");
 				}
 				res = base.GetChild("Welririx.Incident.Incident", "Incident", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Incident.IIncidentBase)(Welririx.Incident.IIncident)component).IncidentKey = _incidentPersonsBaseData.INCIDENT;
@@ -525,7 +525,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("INJTYPE");
 				}
 				res = base.GetChild("Welririx.Incident.InjuryType", "InjuryType", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Core.Business.IComponentCode)(Welririx.Incident.IInjuryType)component).Code = _incidentPersonsBaseData.INJTYPE;
@@ -719,7 +719,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("LICENSETYPE");
 				}
 				res = base.GetChild("Welririx.Incident.LicenseType", "LicenseType", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Core.Business.IComponentCode)(Welririx.Incident.ILicenseType)component).Code = _incidentPersonsBaseData.LICENSETYPE;
@@ -845,7 +845,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("SEATPOS");
 				}
 				res = base.GetChild("Welririx.Incident.SeatPosition", "SeatPosition", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Core.Business.IComponentCode)(Welririx.Incident.ISeatPosition)component).Code = _incidentPersonsBaseData.SEATPOS;
@@ -903,7 +903,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("STAT");
 				}
 				res = base.GetChild("Welririx.Incident.IncidentStatus", "Status", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Core.Business.IComponentCode)(Welririx.Incident.IIncidentStatus)component).Code = _incidentPersonsBaseData.STAT;
@@ -961,7 +961,7 @@ namespace Welririx.Incident
 					_incidentPersonsBaseData.SetNotNull("VINID");
 				}
 				res = base.GetChild("Welririx.Incident.VIN", "VINNumber", ref component, true);
-				if(res[0].Code == 30)
+				if(res[0].Code == Result.ComponentIsUnloaded)
 				{
 					// Not Found Child Component, Set Primary Key
 					((Welririx.Core.Business.IComponentCode)(Welririx.Incident.IVIN)component).Code = _incidentPersonsBaseData.VINID;

@@ -345,7 +345,7 @@ namespace Welririx.Incident
                 IComponent icChild = null;
 			    if (_incidentTaskBaseData.INCTYPEKEY == NullDefault.IntDefault) { _incidentTaskBaseData.INCTYPEKEY = 1; _incidentTaskBaseData.SetNotNull("INCTYPEKEY");}    
 				result = GetChild("Welririx.Incident.IncidentType", "IncidentType", ref icChild, true);
-                if (result[0].Code == 30)
+                if (result[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentTypeBase) icChild).IncidentTypeKey = _incidentTaskBaseData.INCTYPEKEY;
 				} 

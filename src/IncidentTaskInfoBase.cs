@@ -470,7 +470,7 @@ namespace Welririx.Incident {
                     _incidentTaskInfoBaseData.SetNotNull("COMPLETEDBY");
                 }
                 result = GetChild("Welririx.Resources.Employee", "CompletedBy", ref child, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     ((Welririx.Resources.IEmployee)(child)).EmployeeID = _incidentTaskInfoBaseData.COMPLETEDBY;
                 }
                 else if ((child != null)) {
@@ -597,7 +597,7 @@ namespace Welririx.Incident {
                     _incidentTaskInfoBaseData.SetNotNull("INCIDENT");
                 }
                 result = GetChild("Welririx.Incident.Incident", "Incident", ref child, true);
-                if (result[0].Code == 30) {
+                if (result[0].Code == Welririx.Core.Result.ComponentIsUnloaded) {
                     ((Welririx.Incident.IIncident)(child)).IncidentKey = _incidentTaskInfoBaseData.INCIDENT;
                 }
                 else if ((child != null)) {

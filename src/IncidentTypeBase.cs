@@ -171,7 +171,7 @@ namespace Welririx.Incident
 				}
 
 				oRes = GetChild("Welririx.Incident.IncidentCategory", "Category", ref oChild, true);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentCategoryBase)((IIncidentCategory)oChild)).IncidentCategoryKey = _incidentTypeBaseData.CATEGORY;
 				}
@@ -435,7 +435,7 @@ namespace Welririx.Incident
 				IComponent oChild = null;
 
 				oRes = GetChild("Welririx.Incident.IncidentConstraintCollection", "IncConstraintsIncident", ref oChild);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentConstraintCollectionBase)((IIncidentConstraintCollection)oChild)).IncidentType = _incidentTypeBaseData.INCIDENTTYPEKEY;
 				}
@@ -566,7 +566,7 @@ namespace Welririx.Incident
 				IComponent oChild = null;
 
 				oRes = GetChild("Welririx.Incident.IncidentDetailTypeCollection", "IncidentTypesDtlFK", ref oChild);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentDetailTypeCollectionBase)((IIncidentDetailTypeCollection)oChild)).IncidentType = _incidentTypeBaseData.INCIDENTTYPEKEY;
 				}
@@ -585,7 +585,7 @@ namespace Welririx.Incident
 				IComponent oChild = null;
 
 				oRes = GetChild("Welririx.Incident.IncidentCollection", "IncidentTypesIncFK", ref oChild);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentCollectionBase)((IIncidentCollection)oChild)).IncidentType = _incidentTypeBaseData.INCIDENTTYPEKEY;
 				}
@@ -604,7 +604,7 @@ namespace Welririx.Incident
 				IComponent oChild = null;
 
 				oRes = GetChild("Welririx.Incident.IncidentTaskCollection", "IncidentTypesTskFK", ref oChild);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentTaskCollectionBase)((IIncidentTaskCollection)oChild)).IncidentType = _incidentTypeBaseData.INCIDENTTYPEKEY;
 				}
@@ -623,7 +623,7 @@ namespace Welririx.Incident
 				IComponent oChild = null;
 
 				oRes = GetChild("Welririx.Incident.IncidentEventTypeCollection", "IncTypesFK", ref oChild);
-				if (oRes[0].Code == 30)
+				if (oRes[0].Code == Result.ComponentIsUnloaded)
 				{
 					((IIncidentEventTypeCollectionBase)((IIncidentEventTypeCollection)oChild)).IncidentType = _incidentTypeBaseData.INCIDENTTYPEKEY;
 				}
