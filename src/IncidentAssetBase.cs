@@ -1974,7 +1974,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2007,7 +2007,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2040,7 +2040,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2073,7 +2073,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2106,7 +2106,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2139,7 +2139,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2172,7 +2172,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2205,7 +2205,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2237,7 +2237,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2270,7 +2270,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2303,7 +2303,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2336,7 +2336,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2369,7 +2369,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2402,7 +2402,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2435,7 +2435,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Double", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2468,7 +2468,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2501,7 +2501,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2534,7 +2534,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2567,7 +2567,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2600,7 +2600,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2633,7 +2633,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);
@@ -2666,7 +2666,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-		            	long errorCode = (28011);		            
+		            	long errorCode = ComponentConst.COMPONENT_ERRORINVALIDVALUE;		            
 		            	ResultSeverity errorSeverity = ResultSeverity.WARNING;
 			            string errorMsg = LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)});
 		            	result = new Result(errorCode, errorSeverity, errorMsg);

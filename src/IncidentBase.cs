@@ -4031,7 +4031,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -4057,7 +4057,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDRKEY":
@@ -4083,7 +4083,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "AREA":
@@ -4109,7 +4109,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ASSTFL":
@@ -4135,7 +4135,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "CLOSEDTTM":
@@ -4161,7 +4161,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "CNTCTKEY":
@@ -4187,7 +4187,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS":
@@ -4213,7 +4213,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "DESCRIPTION":
@@ -4239,7 +4239,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "FATALITYCOUNT":
@@ -4265,7 +4265,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INCDLINK":
@@ -4291,7 +4291,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INCDTTM":
@@ -4317,7 +4317,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "INCKEY":
@@ -4343,7 +4343,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INCTYPEKEY":
@@ -4369,7 +4369,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INJCT":
@@ -4395,7 +4395,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "LGTCOND":
@@ -4421,7 +4421,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "LNCLSR":
@@ -4447,7 +4447,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "LOCATION":
@@ -4473,7 +4473,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -4499,7 +4499,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -4525,7 +4525,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "NAME":
@@ -4551,7 +4551,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "OPENDTTM":
@@ -4577,7 +4577,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "PRCLKEY":
@@ -4603,7 +4603,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "PROB":
@@ -4629,7 +4629,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "PROPKEY":
@@ -4655,7 +4655,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "PSNCNT":
@@ -4681,7 +4681,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "SRC":
@@ -4707,7 +4707,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "SRFCHAR":
@@ -4733,7 +4733,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "SRFCOND":
@@ -4759,7 +4759,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "STAT":
@@ -4785,7 +4785,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "TEMP":
@@ -4811,7 +4811,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "TEMPERATURETYPE":
@@ -4837,7 +4837,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "TRFLN":
@@ -4863,7 +4863,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "VEHCNT":
@@ -4889,7 +4889,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "WTHRCOND":
@@ -4915,7 +4915,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "XCOORD":
@@ -4941,7 +4941,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "YCOORD":
@@ -4967,7 +4967,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 case "ZCOORD":
@@ -4993,7 +4993,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        oResult = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
+                        oResult = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Severe, base.LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Double", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -1143,7 +1143,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("ADDRKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "CNTCTKEY" :
 					if (CanAutoLoad(name))
@@ -1164,7 +1164,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("CNTCTKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "INCDLINK" :
 					if (CanAutoLoad(name))
@@ -1185,7 +1185,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("INCDLINK");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "INCKEY" :
 					if (value is int)
@@ -1208,7 +1208,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("INCKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "INCTYPEKEY" :
 					if (CanAutoLoad(name))
@@ -1229,7 +1229,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("INCTYPEKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "LGTCOND" :
 					if (CanAutoLoad(name))
@@ -1250,7 +1250,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("LGTCOND");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "LNCLSR" :
 					if (CanAutoLoad(name))
@@ -1271,7 +1271,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("LNCLSR");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "PRCLKEY" :
 					if (CanAutoLoad(name))
@@ -1292,7 +1292,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("PRCLKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "PROB" :
 					if (CanAutoLoad(name))
@@ -1313,7 +1313,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("PROB");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "PROPKEY" :
 					if (CanAutoLoad(name))
@@ -1334,7 +1334,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("PROPKEY");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32" ,Convert.ToString(value)));
 					break;
 				case "SRC" :
 					if (CanAutoLoad(name))
@@ -1355,7 +1355,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("SRC");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "SRFCHAR" :
 					if (CanAutoLoad(name))
@@ -1376,7 +1376,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("SRFCHAR");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "SRFCOND" :
 					if (CanAutoLoad(name))
@@ -1397,7 +1397,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("SRFCOND");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "STAT" :
 					if (CanAutoLoad(name))
@@ -1418,7 +1418,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("STAT");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "TEMPERATURETYPE" :
 					if (CanAutoLoad(name))
@@ -1439,7 +1439,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("TEMPERATURETYPE");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "TRFLN" :
 					if (CanAutoLoad(name))
@@ -1460,7 +1460,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("TRFLN");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				case "WTHRCOND" :
 					if (CanAutoLoad(name))
@@ -1481,7 +1481,7 @@ namespace Welririx.Incident
 							_incidentBaseData.SetNotNull("WTHRCOND");
 					}
 					else
-						res = new Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
+						res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String" ,Convert.ToString(value)));
 					break;
 				default :
 					res = base.SetDataValue(name, value);

@@ -484,7 +484,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
@@ -514,7 +514,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}
@@ -544,7 +544,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -573,7 +573,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -603,7 +603,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));
 					}
@@ -633,7 +633,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
@@ -663,7 +663,7 @@ namespace Welririx.Incident
 					else
 					{
 						result = new Welririx.Core.Result(
-							28011,
+							ComponentConst.COMPONENT_ERRORINVALIDVALUE,
 							ResultSeverity.Error,
 							LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));
 					}

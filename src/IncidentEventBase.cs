@@ -641,7 +641,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "ADDDTTM":
@@ -665,7 +665,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				case "COMMENTS":
@@ -689,7 +689,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "EVEDESC":
@@ -713,7 +713,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "EVEID":
@@ -737,7 +737,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "EVEKEY":
@@ -764,7 +764,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "EVETYPEKEY":
@@ -788,7 +788,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "INCIDENT":
@@ -812,7 +812,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				case "MODBY":
@@ -836,7 +836,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				case "MODDTTM":
@@ -860,7 +860,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						status = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						status = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				default:

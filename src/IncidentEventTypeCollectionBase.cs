@@ -241,7 +241,7 @@ namespace Welririx.Incident
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+					result = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break;
 				case "INCIDENTTYPE":
@@ -262,7 +262,7 @@ namespace Welririx.Incident
 				}
 				else
 				{
-					result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
+					result = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", System.Convert.ToString(value)));
 				}
 				break;
 				default: result = base.SetDataValue(name, value); break;

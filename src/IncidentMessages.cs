@@ -15,6 +15,6 @@ namespace Welririx.Incident
 	/// </summary>
 	public static class WelririxIncidentResultStrings
 	{
-		public const long Component_ErrorInvalidValue = 28011;
+		public const long Component_ErrorInvalidValue = Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE;
 	}
 }

@@ -1812,7 +1812,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion ADDBY
 					break;
@@ -1839,7 +1839,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					#endregion ADDDTTM
 					break;
@@ -1866,7 +1866,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					#endregion CNTCTKEY
 					break;
@@ -1893,7 +1893,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion COMMENTS
 					break;
@@ -1920,7 +1920,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					#endregion DOB
 					break;
@@ -1947,7 +1947,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion EMPID
 					break;
@@ -1974,7 +1974,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion GENDER
 					break;
@@ -2001,7 +2001,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					#endregion INCIDENT
 					break;
@@ -2028,7 +2028,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion INJTYPE
 					break;
@@ -2055,7 +2055,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion INSNO
 					break;
@@ -2082,7 +2082,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion LICENSETYPE
 					break;
@@ -2109,7 +2109,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					#endregion LICEXPDTTM
 					break;
@@ -2136,7 +2136,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion LICNUM
 					break;
@@ -2163,7 +2163,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion LICST
 					break;
@@ -2190,7 +2190,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion MODBY
 					break;
@@ -2217,7 +2217,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
 					}
 					#endregion MODDTTM
 					break;
@@ -2244,7 +2244,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion NAME
 					break;
@@ -2271,7 +2271,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion PERSONID
 					break;
@@ -2300,7 +2300,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
 					}
 					#endregion PSNKEY
 					break;
@@ -2327,7 +2327,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion SEATPOS
 					break;
@@ -2354,7 +2354,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion STAT
 					break;
@@ -2381,7 +2381,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-					    setDataValueRetValue = new Result(28011, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+					    setDataValueRetValue = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, base.LoadLocalString("Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
 					}
 					#endregion VINID
 					break;

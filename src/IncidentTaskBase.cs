@@ -1104,7 +1104,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				case "ADDDTTM":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1127,7 +1127,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
 					break;
 				case "COMMENTS":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1150,7 +1150,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				case "COMPBY":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1173,7 +1173,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				case "COMPLETEDDATE":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1196,7 +1196,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
 					break;
 				case "DAYS":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1219,7 +1219,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
 					break;
 				case "EXPDTTM":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1242,7 +1242,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
 					break;
 				case "HOURS":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1265,7 +1265,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
 					break;
 				case "INCIDENTTASKKEY":
 					if (value is int)
@@ -1293,7 +1293,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
 					break;
 				case "INCTYPEKEY":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1322,7 +1322,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
 					break;
 				case "INDEXNO":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1345,7 +1345,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int32", Convert.ToString(value)}));}
 					break;
 				case "MINUTES":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1368,7 +1368,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.Int16", Convert.ToString(value)}));}
 					break;
 				case "MODBY":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1391,7 +1391,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				case "MODDTTM":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1414,7 +1414,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.DateTime", Convert.ToString(value)}));}
 					break;
 				case "TASKCD":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1442,7 +1442,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				case "TASKDESC":
 					if( CanAutoLoad(name)) { LoadByKey(); }
@@ -1465,7 +1465,7 @@ namespace Welririx.Incident
 						}
 					}
 					else 
-					{oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
+					{oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));}
 					break;
 				default:
 					oRet = base.SetDataValue(name, value);

@@ -1176,7 +1176,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1200,7 +1200,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -1224,7 +1224,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1248,7 +1248,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1272,7 +1272,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -1296,7 +1296,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1320,7 +1320,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int16",
                                         System.Convert.ToString(value)}));
@@ -1344,7 +1344,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1368,7 +1368,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int16",
                                         System.Convert.ToString(value)}));
@@ -1392,7 +1392,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -1416,7 +1416,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -1440,7 +1440,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int32",
                                         System.Convert.ToString(value)}));
@@ -1464,7 +1464,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.Int16",
                                         System.Convert.ToString(value)}));
@@ -1488,7 +1488,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1512,7 +1512,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.DateTime",
                                         System.Convert.ToString(value)}));
@@ -1536,7 +1536,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));
@@ -1560,7 +1560,7 @@ namespace Welririx.Incident {
                         }
                     }
                     else {
-                        result = new Welririx.Core.Result(28011, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
+                        result = new Welririx.Core.Result(Welririx.Core.Business.ComponentConst.COMPONENT_ERRORINVALIDVALUE, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {
                                         name,
                                         "System.String",
                                         System.Convert.ToString(value)}));

@@ -1098,7 +1098,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1132,7 +1132,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1166,7 +1166,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1200,7 +1200,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1234,7 +1234,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1268,7 +1268,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1310,7 +1310,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1344,7 +1344,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1383,7 +1383,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.Int32", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1417,7 +1417,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -1451,7 +1451,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResults = new Result(28011, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						oResults = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Warning, LoadLocalString("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}

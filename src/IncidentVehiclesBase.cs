@@ -799,7 +799,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "ADDDTTM":
@@ -835,7 +835,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "COMMENTS":
@@ -871,7 +871,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "INCIDENT":
@@ -907,7 +907,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "INCVEHKEY":
@@ -950,7 +950,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "MODBY":
@@ -986,7 +986,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "MODDTTM":
@@ -1022,7 +1022,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "OCCCT":
@@ -1058,7 +1058,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.Int32", Convert.ToString(value)}));
                     }
                     break;
                 case "REGEXPDTTM":
@@ -1094,7 +1094,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.DateTime", Convert.ToString(value)}));
                     }
                     break;
                 case "REGNUM":
@@ -1130,7 +1130,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "REGST":
@@ -1166,7 +1166,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "REGTYPE":
@@ -1202,7 +1202,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 case "VINID":
@@ -1238,7 +1238,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        res = new Result(28011, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
+                        res = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Welririx.Core.res", "Component_ErrorInvalidValue", new string[]{name, "System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

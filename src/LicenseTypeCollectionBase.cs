@@ -121,7 +121,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
+						result = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue",
 							new string[] { name, typeof(string).ToString(), System.Convert.ToString(value) }));
 					}
 					break;

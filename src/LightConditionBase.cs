@@ -377,7 +377,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -408,7 +408,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -437,7 +437,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -468,7 +468,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -499,7 +499,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -530,7 +530,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -561,7 +561,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.String", Convert.ToString(value) }));
 					}
 					break;
 				}
@@ -592,7 +592,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						result = new Core.Result(28011, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
+						result = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, "System.DateTime", Convert.ToString(value) }));
 					}
 					break;
 				}

@@ -113,7 +113,7 @@ namespace Welririx.Incident {
 							_lightConditionBaseData.SetNotNull("CODE");
 						}
 					} else {
-						oRet = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
+						oRet = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", new string[] {name, "System.String", Convert.ToString(value)}));
 					}
 					break;
 				default:

@@ -411,7 +411,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "ADDDTTM":
@@ -435,7 +435,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "CODE":
@@ -461,7 +461,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "DESCRIPT":
@@ -485,7 +485,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "EFFDATE":
@@ -509,7 +509,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "EXPDATE":
@@ -533,7 +533,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "MODBY":
@@ -557,7 +557,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.String").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				case "MODDTTM":
@@ -581,7 +581,7 @@ namespace Welririx.Incident
 						}
 						break;
 					}
-					result = new Result (28011, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
+					result = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString ("Component_ErrorInvalidValue", new string[] { name, Type.GetType ("System.DateTime").ToString (), Convert.ToString (value) }));
 					break;
 				}
 				default:

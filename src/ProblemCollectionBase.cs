@@ -160,7 +160,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        oResult = new Result(28011, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{name,@"System.String", Convert.ToString(value)}));
+                        oResult = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString(@"Component_ErrorInvalidValue", new string[]{name,@"System.String", Convert.ToString(value)}));
                     }
                     break;
                 default:

@@ -392,7 +392,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -417,7 +417,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -445,7 +445,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -470,7 +470,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -495,7 +495,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -520,7 +520,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -545,7 +545,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.String", Convert.ToString(value)) );
 					}
 
 					break;      
@@ -570,7 +570,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oResult = new Result (28011, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
+						oResult = new Result (ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error,LoadLocalString("Component_ErrorInvalidValue",name, "System.DateTime", Convert.ToString(value)) );
 					}
 
 					break;      

@@ -176,7 +176,7 @@ namespace Welririx.Incident
 					}
 					else
 					{
-						oReturn = new Core.Result(Convert.ToInt64(28011), Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
+						oReturn = new Core.Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", 
 								name, 
 								"System.String", 
 								Convert.ToString(value)));

@@ -849,7 +849,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -872,7 +872,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -897,7 +897,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -920,7 +920,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -943,7 +943,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -966,7 +966,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
 
@@ -989,7 +989,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
                     }
                     break;
 
@@ -1012,7 +1012,7 @@ public static string GetTableNameOfChildCollection(string sFKCommonID)
                     else
                     {
                         //                                colName, dataType, colValue
-                        r = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
+                        r = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value)));
                     }
                     break;
                 default:

@@ -189,7 +189,7 @@ namespace Welririx.Incident
                     }
                     else
                     {
-                        result = new Result(28011, ResultSeverity.Error_Correctable, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
+                        result = new Result(ComponentConst.COMPONENT_ERRORINVALIDVALUE, ResultSeverity.Error_Correctable, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", System.Convert.ToString(value)));
                     }
                     break;
 
